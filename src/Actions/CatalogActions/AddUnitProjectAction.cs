@@ -1,0 +1,13 @@
+namespace Actions.CatalogActions
+{
+    using B9XvH5fm2GWSuCsKMXa;
+    using RaldaZa.QD2013;
+
+    /// <summary>
+    /// Catalog command that adds a unit project. It derives from CatalogCommandBase.
+    /// </summary>
+    [Cmd("目录.增加单位工程")]
+    internal class AddUnitProjectAction : CatalogCommandBase
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace Codec.Blocks
+{
+    internal class Codec2
+    {
+        /// <summary>
+        /// Copying this struct copies the Data reference, so copies share one byte array.
+        /// </summary>
+        public struct Block
+        {
+            public int Primary;
+            public int Secondary;
+            public byte[] Data;
+        }
+    }
+}

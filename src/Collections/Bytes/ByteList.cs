@@ -1,0 +1,6 @@
+namespace Collections.Bytes
+{
+    internal class ByteList : ItemCollectionBase<byte>
+    {
+    }
+}

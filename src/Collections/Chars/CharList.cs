@@ -1,0 +1,6 @@
+namespace Collections.Chars
+{
+    internal class CharList : ItemCollectionBase<char>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections;
+using arFE4oU7Mb5cYVeFgZE;
+
+namespace Collections.DictionaryAdapters;
+
+/// <summary>
+/// Collection over a non-generic IDictionary.
+/// </summary>
+internal class DictionaryAdapter<TDictionary> : ItemCollectionBase<TDictionary> where TDictionary : IDictionary
+{
+	private static object sharedState;
+}

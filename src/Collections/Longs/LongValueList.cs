@@ -1,0 +1,11 @@
+using arFE4oU7Mb5cYVeFgZE;
+
+namespace Collections.Longs;
+
+/// <summary>
+/// Item collection specialised to long values.
+/// </summary>
+internal class LongValueList : ItemCollectionBase<long>
+{
+	private static object sharedState;
+}

@@ -1,0 +1,6 @@
+namespace Collections.Ushorts
+{
+    internal class UshortList : ItemCollectionBase<ushort>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Commands.Common
+{
+    internal class CommonCommand : CatalogCommandBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Commands.Project.Queries
+{
+    internal class ProjectQueryCommand : ProjectActionBase
+    {
+    }
+}

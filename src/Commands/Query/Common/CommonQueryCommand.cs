@@ -1,0 +1,8 @@
+using Export.Styles;
+
+namespace Commands.Query.Common
+{
+    internal class CommonQueryCommand : ExcelStyleBase
+    {
+    }
+}

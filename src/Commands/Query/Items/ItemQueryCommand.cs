@@ -1,0 +1,8 @@
+using Export.Styles;
+
+namespace Commands.Query.Items
+{
+    internal class ItemQueryCommand : ExcelStyleBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Export.Styles;
+
+namespace Commands.Query.Lookup
+{
+    internal class LookupQueryCommand : ExcelStyleBase
+    {
+    }
+}

@@ -1,0 +1,19 @@
+namespace Core.Counters;
+
+/// <summary>
+/// Four independent counts held with their owner.
+/// </summary>
+internal class Counters2
+{
+	private int firstCount;
+
+	private int secondCount;
+
+	private int thirdCount;
+
+	private int fourthCount;
+
+	private object owner;
+
+	internal static object sharedInstance;
+}

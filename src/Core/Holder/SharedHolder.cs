@@ -1,0 +1,11 @@
+namespace Core.Holder;
+
+/// <summary>
+/// Wraps a single value.
+/// </summary>
+internal class SharedHolder
+{
+    private object value;
+
+    private static object sharedState;
+}

@@ -1,0 +1,6 @@
+namespace Data.TypeHandlers
+{
+    internal sealed partial class TypeHandlerCache : Dapper.SqlMapper.ITypeHandler
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Errors.Custom
+{
+    internal class CustomException : Exception
+    {
+    }
+}

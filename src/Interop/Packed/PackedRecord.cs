@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace Interop.Packed;
+
+/// <summary>
+/// Pack = 1 leaves no padding, so the field order is the byte layout; reordering fields changes the
+/// binary format.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+internal struct PackedRecord
+{
+	public uint Id;
+
+	public A1AoVXG5oDvPLr3INEK.xBOCHvGTC27L6XAir74 Header;
+
+	public eRSalDGKNLV0iKt4ToK.JNGKDQGrrxhKbKKi5Gx Payload;
+}

@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Microsoft.Runtime.CompilerServices;
+
+public partial struct ConfiguredTaskAwaitable<TResult>
+{
+	/// <summary>
+	/// Awaiter that is handed out by GetAwaiter.
+	/// </summary>
+	private readonly ConfiguredTaskAwaiter awaiter;
+
+	public partial struct ConfiguredTaskAwaiter : ICriticalNotifyCompletion, INotifyCompletion
+	{
+		private readonly Task<TResult> task;
+
+		/// <summary>
+		/// When false, the continuation is not posted back to the captured synchronization context.
+		/// </summary>
+		private readonly bool continueOnCapturedContext;
+	}
+}

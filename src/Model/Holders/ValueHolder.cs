@@ -1,0 +1,9 @@
+namespace Model.Holders
+{
+    /// <summary>
+    /// Declares no members, so instances carry only their object identity.
+    /// </summary>
+    internal class ValueHolder
+    {
+    }
+}

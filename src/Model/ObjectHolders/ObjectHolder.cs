@@ -1,0 +1,9 @@
+namespace Model.ObjectHolders
+{
+    /// <summary>
+    /// Declares no members, so instances carry only their object identity.
+    /// </summary>
+    internal class ObjectHolder
+    {
+    }
+}

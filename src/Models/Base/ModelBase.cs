@@ -1,0 +1,7 @@
+namespace Models.Base
+{
+    internal class ModelBase
+    {
+        protected object baseValue;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml;
+
+namespace RaldaZa.Framework.Core.Serialization.Xml
+{
+    /// <summary>
+    /// 常规可选序列化：支持接口IXmlSerializer，BCL基础类，类的继承
+    /// </summary>
+    public partial class XmlGeneral : XmlHandlerBase
+    {
+    }
+}

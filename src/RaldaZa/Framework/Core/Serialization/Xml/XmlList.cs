@@ -1,0 +1,11 @@
+using RaldaZa.Framework.Core.Serialization.Interface;
+
+namespace RaldaZa.Framework.Core.Serialization.Xml
+{
+    /// <summary>
+    /// 列表序列化：支持数组与泛型
+    /// </summary>
+    public partial class XmlList : XmlHandlerBase
+    {
+    }
+}

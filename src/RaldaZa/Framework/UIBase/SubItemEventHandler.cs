@@ -1,0 +1,4 @@
+namespace RaldaZa.Framework.UIBase
+{
+    public delegate void SubItemEventHandler(object sender, SubItemEventArgs e);
+}

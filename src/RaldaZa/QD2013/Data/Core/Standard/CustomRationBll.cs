@@ -1,0 +1,15 @@
+namespace RaldaZa.QD2013.Data.Core.Standard
+{
+    using RaldaZa.QD2013.Data.Core.Standard;
+    using RaldaZa.QD2013.Data.Core.Standard.Interface;
+    using RaldaZa.QD2013.Data.Core.Standard.Model;
+
+    /// <summary>
+    /// Business layer for custom rations, backed by IRation.
+    /// </summary>
+    public class CustomRationBll
+    {
+        // Fields
+        private readonly IRation dal;
+    }
+}

@@ -1,0 +1,18 @@
+namespace RaldaZa.QD2013.Data.Core.Template.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    public class CostTemplates
+    {
+        // Fields
+        private string name;
+        /// <summary>
+        /// With XmlElement, each template is written as a repeated sibling element.
+        /// </summary>
+        [XmlElement]
+        public List<CostTemplate> CostTemplate;
+    }
+}

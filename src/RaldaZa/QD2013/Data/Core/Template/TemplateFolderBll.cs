@@ -1,0 +1,15 @@
+namespace RaldaZa.QD2013.Data.Core.Template
+{
+    using RaldaZa.QD2013.Data.Core.Template.Model;
+    using System.Xml.Linq;
+
+    /// <summary>
+    /// Reads and writes template folders in the XML file.
+    /// </summary>
+    public class TemplateFolderBll
+    {
+        // Fields
+        private XElement rootElement;
+        private string filePath;
+    }
+}

@@ -1,0 +1,11 @@
+namespace RaldaZa.QD2013.Data
+{
+    /// <summary>
+    /// Names itself as the type argument, following the self-referencing pattern.
+    /// </summary>
+    public class DekDatabase : MySqliteDb<DekDatabase>
+    {
+        protected readonly string _path;
+        protected readonly string _pwd;
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Data
+{
+    /// <summary>
+    /// Names itself as the type argument, following the Access pattern.
+    /// </summary>
+    public class XxjMaterialDataDb : MyAccessDb<XxjMaterialDataDb>
+    {
+    }
+}

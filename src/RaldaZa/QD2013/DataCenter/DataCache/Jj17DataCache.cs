@@ -1,0 +1,10 @@
+namespace RaldaZa.QD2013.DataCenter.DataCache
+{
+    public class Jj17DataCache : IJjDataCache
+    {
+        /// <summary>
+        /// Shared instance of this material data cache.
+        /// </summary>
+        private static Jj17DataCache instance;
+    }
+}

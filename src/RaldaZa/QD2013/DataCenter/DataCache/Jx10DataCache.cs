@@ -1,0 +1,58 @@
+using RaldaZa.QD2013.Data.Utils.Collections;
+using RaldaZa.QD2013.Model;
+namespace RaldaZa.QD2013.DataCenter.DataCache
+{
+    public partial class Jx10DataCache : IJjDataCache
+    {
+        private static Jx10DataCache instance;
+
+        /// <summary>
+        /// The lookup order decides priority: cLiezhenDic, then sanCaiDic, then shuJuZiDianDic. The
+        /// first hit wins, and null is returned when the code is absent from all three.
+        /// </summary>
+        public IMaterialData GetMaterialData(string bh)
+        {
+            IMaterialData result;
+            if (this.cLiezhenDic.ContainsKey(bh))
+            {
+                result = this.cLiezhenDic[bh];
+            }
+            else if (this.sanCaiDic.ContainsKey(bh))
+            {
+                result = this.sanCaiDic[bh];
+            }
+            else if (this.shuJuZiDianDic.ContainsKey(bh))
+            {
+                result = this.shuJuZiDianDic[bh];
+            }
+            else
+            {
+                result = null;
+            }
+            return result;
+
+        }
+
+        /// <summary>
+        /// Same priority as the lookup by code, using clInfo.Id. A null clInfo throws.
+        /// </summary>
+        public IMaterialData GetMaterialData(IBaseReadClInfo clInfo)
+        {
+
+            IMaterialData result;
+            if (this.cLiezhenDic.TryGetValue(clInfo.Id, out result))
+            {
+                return result;
+            }
+            if (this.sanCaiDic.TryGetValue(clInfo.Id, out result))
+            {
+                return result;
+            }
+            return this.shuJuZiDianDic.TryGetValue(clInfo.Id, out result) ? result : null;
+
+        }
+
+
+
+    }
+}

@@ -1,0 +1,22 @@
+using RaldaZa.QD2013.Data.Core.Material;
+using RaldaZa.QD2013.Data.Utils.Collections;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.Data.Entity;
+
+namespace RaldaZa.QD2013.DataCenter
+{
+    /// <summary>
+    /// 计价中心人材机数据引擎
+    /// </summary>
+    public class MaterialDataEngine
+    {
+        #region Static
+
+        /// <summary>
+        /// Shared material data engine instance.
+        /// </summary>
+        private static MaterialDataEngine instance;
+
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    [Cmd("块换算")]
+    public class 块换算 : HsBaseAction
+    {
+        #region Static
+
+        /// <summary>
+        /// Shared instance of this command.
+        /// </summary>
+        internal static 块换算 Instance20;
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using RaldaZa.QD2013.CommonEntity.Hs;
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    [Cmd("基本换算")]
+    public class 基本换算 : HsBaseAction
+    {
+        #region StaticQdFile 
+
+        /// <summary>
+        /// Shared instance of this command.
+        /// </summary>
+        internal static 基本换算 Instance21;
+
+        #endregion
+
+
+
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using RaldaZa.QD2013.Model.XmItemsCs;
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    [Cmd("插入换算")]
+    public class 插入换算 : HsBaseAction
+    {
+        #region StaticQdFile 
+
+        /// <summary>
+        /// Shared instance of this command.
+        /// </summary>
+        private static 插入换算 instance;
+
+        #endregion
+
+        }
+}

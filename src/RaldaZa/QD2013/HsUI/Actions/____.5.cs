@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    [Cmd("肯定换算")]
+    public class 肯定换算 : HsBaseAction
+    {
+        #region StaticQdFile 
+
+        /// <summary>
+        /// Shared instance of this command.
+        /// </summary>
+        internal static 肯定换算 Instance24;
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,18 @@
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    [Cmd("超高换算")]
+    public class 超高换算 : HsBaseAction
+    {
+        #region Static
+
+        /// <summary>
+        /// Shared instance of this command.
+        /// </summary>
+        internal static 超高换算 Instance25;
+
+        #endregion
+    }
+}

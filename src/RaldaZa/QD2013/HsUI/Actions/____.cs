@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using RaldaZa.QD2013.QDBusiness;
+using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
+
+namespace RaldaZa.QD2013.HsUI.Actions
+{
+    /// <summary>
+    /// The Cmd attribute text matches the class name.
+    /// </summary>
+    [Cmd("叠加换算")]
+    public class 叠加换算 : HsBaseAction
+    {
+        #region StaticQdFile 
+
+        private static 叠加换算 instance;
+
+        #endregion
+
+        }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using RaldaZa.Framework.Utils;
+
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// 取位规则选项
+    /// </summary>
+    [Serializable]
+    public class AccuracyRule : Element
+    {
+        private int _djsL;
+        public int Djsl
+        {
+            get { return _djsL; }
+            set { _djsL = value; }
+        }
+
+        private ElementList<AccuracyRule> mRules;
+
+        /// <summary>
+        /// Left out of serialization, so after deserializing this map is null and mLoaded is false.
+        /// </summary>
+        [NonSerialized]
+        private Dictionary<string, AccuracyRule> mRuleMap;
+
+        [NonSerialized]
+        private bool mLoaded;
+      }
+
+ 
+}

@@ -1,0 +1,14 @@
+using RaldaZa.Framework.Core.Parsers;
+using RaldaZa.QD2013.Model.Analyze;
+using RaldaZa.QD2013.QDCommon.Analyze;
+
+namespace RaldaZa.QD2013.Model.Analyze
+{
+	/// <summary>
+	/// Adds a stored value to a named expression.
+	/// </summary>
+	public class PrepareCalcedItem : PrepareCalcItem
+	{
+		private object value;
+	}
+}

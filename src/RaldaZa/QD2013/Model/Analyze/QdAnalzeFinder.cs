@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using RaldaZa.Framework.Core.Parsers;
+using RaldaZa.QD2013.Model.Analyze;
+using RaldaZa.QD2013.QDCommon;
+using RaldaZa.QD2013.QDCommon.Analyze;
+using RaldaZa.QD2013.QDCommon.Database;
+using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.Utils;
+
+namespace RaldaZa.QD2013.Model.Analyze
+{
+	public partial class QdAnalzeFinder : AnalzeFinder
+	{
+		/// <summary>
+		/// Keyed by string; a duplicate key replaces or throws depending on how it is added.
+		/// </summary>
+		private Dictionary<string, QdAnalzeItem> items;
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace RaldaZa.QD2013.Model
+{
+  /// <summary>
+  /// 对于已经记录了恢复点的实体对象，使用完毕后，会自动调用ReCallMemento，还原到生成记录点时的状态。
+  /// </summary>
+  public partial class AutoReCallMementoMonitor : IDisposable, IMementoMonitor
+  {
+    #region 单例模式
+
+    /// <summary>
+    /// Private constructor, so instances come only from inside the class; the list is created here,
+    /// so Mementoes is never null once constructed.
+    /// </summary>
+    private AutoReCallMementoMonitor()
+    {
+      mementoes = new List<IMemento>();
+    }
+    private static AutoReCallMementoMonitor instance;
+    
+
+    #endregion
+
+    public IMementoMonitor Monitor;
+
+    /// <summary>
+    /// Returns the live list, not a copy, so callers see later additions.
+    /// </summary>
+    public IEnumerable<IMemento> Mementoes
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      get
+      {
+        return mementoes;
+      }
+    }
+    private List<IMemento> mementoes;
+  }
+}

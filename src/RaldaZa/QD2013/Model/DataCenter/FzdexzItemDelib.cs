@@ -1,0 +1,12 @@
+using RaldaZa.QD2013.Model.工具类.辅助定额指引;
+
+namespace RaldaZa.QD2013.Model.DataCenter
+{
+	public static class FzdexzItemDelib
+	{
+		/// <summary>
+		/// Static public field shared process-wide; null until assigned.
+		/// </summary>
+		public static string DeLib;
+	}
+}

@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+
+namespace RaldaZa.QD2013.Model
+{
+	public abstract class MementoKindUtils
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using RaldaZa.Framework.Common;
+using RaldaZa.Framework.Common.PackInfo;
+using RaldaZa.Framework.Encryption;
+using RaldaZa.Framework.Task;
+using RaldaZa.QD2013.HelpFile;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.Plug;
+using RaldaZa.QD2013.QDCommon;
+using RaldaZa.TaskPane.Common;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace RaldaZa.QD2013.Model
+{
+	/// <summary>
+	/// Abstract with only static state, so it is never instantiated.
+	/// </summary>
+	public abstract class QdBmUtils
+	{
+		/// <summary>
+		/// Static, so every caller shares one match helper.
+		/// </summary>
+		private static QdBhMatchHelper matchHelper;
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace RaldaZa.QD2013.Model
+{
+	[Serializable]
+	public class XattItem : Element
+	{
+		private string value;
+	}
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace RaldaZa.QD2013.Model
+{
+	public enum XmHzType
+	{
+		[Description("")]
+		None,
+		GrHz,
+		JxHz,
+		ThTzHz
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.ViewInfo;
+
+namespace RaldaZa.QD2013.Model.材料
+{
+	public partial class HzClExtendInfosHelper : System.IDisposable
+	{
+		/// <summary>
+		/// Separate finders for lookup by code and by name.
+		/// </summary>
+		[NonSerialized]
+		private RaldaZa.QD2013.QDCommon.Utils.ElementFinder<ClHzBaseItem> codeFinder;
+
+		[NonSerialized]
+		private RaldaZa.QD2013.QDCommon.Utils.ElementFinder<ClHzBaseItem> nameFinder;
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace RaldaZa.QD2013.Model.基础单价
+{
+	public partial class MaterialList<T> : CLDJ, IEnumerable<T>, IEnumerable where T : MaterialList, new()
+	{
+		private ElementList<T> items;
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using RaldaZa.Framework.Core;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraSpreadsheet.Commands;
+using DevExpress.XtraSpreadsheet.Model;
+
+namespace RaldaZa.QD2013.Plug
+{
+	public class 编制说明 : DocumentViewExpansion
+	{
+	}
+}

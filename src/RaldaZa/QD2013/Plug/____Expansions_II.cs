@@ -1,0 +1,13 @@
+using RaldaZa.Framework.Common;
+using RaldaZa.QD2013.Plug.Expansions;
+
+namespace RaldaZa.QD2013.Plug
+{
+	public partial class 费用编辑Expansions_II : IExpansionFactory<IXmViewExpansion>
+	{
+		/// <summary>
+		/// Produces IXmViewExpansion, not IDocumentViewExpansion.
+		/// </summary>
+		private static readonly IXmViewExpansion[] expansions;
+	}
+}

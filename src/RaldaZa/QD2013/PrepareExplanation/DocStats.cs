@@ -1,0 +1,8 @@
+namespace RaldaZa.QD2013.PrepareExplanation
+{
+	public enum DocStats
+	{
+		dsEdit,
+		dsPreview
+	}
+}

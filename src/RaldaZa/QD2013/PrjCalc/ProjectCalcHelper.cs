@@ -1,0 +1,26 @@
+using RaldaZa.Framework.Core.Parsers;
+using RaldaZa.Framework.Core.Security;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.Model.工具类;
+using RaldaZa.QD2013.Model.工具类.ClHz;
+using RaldaZa.QD2013.QDCommon;
+using RaldaZa.QD2013.QDCommon.Analyze;
+using RaldaZa.QD2013.QDCommon.ClFactory;
+using RaldaZa.QD2013.QDCommon.ClFactory.Qd;
+using RaldaZa.QD2013.QDCommon.Database;
+using RaldaZa.QD2013.QDCommon.Rcl;
+using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.Utils;
+
+namespace RaldaZa.QD2013.PrjCalc
+{
+	public partial class ProjectCalcHelper : IProjectCalctorHelper
+	{
+		private PrjectRule rule;
+
+		/// <summary>
+		/// Readonly, so it is fixed when the helper is built.
+		/// </summary>
+		private readonly HlTotalRuleTable hlTotalRuleTable;
+	}
+}

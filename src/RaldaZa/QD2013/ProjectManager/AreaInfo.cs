@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
+
+namespace RaldaZa.QD2013.ProjectManager
+{
+	public partial class AreaInfo : IAreaInfo
+	{
+		private string path;
+	}
+}

@@ -1,0 +1,11 @@
+namespace RaldaZa.QD2013.QDBusiness
+{
+    public partial class BmCodeMatchRangeItem : BmCodeMatchBaseItem
+    {
+        /// <summary>
+        /// Inclusive start and end of a code range. Both are strings, so comparison is by text.
+        /// </summary>
+        private readonly string begin;
+        private readonly string end;
+    }
+}

@@ -1,0 +1,10 @@
+namespace RaldaZa.QD2013.QDBusiness
+{
+    public partial class BmCodeMatchRegxItem : BmCodeMatchBaseItem
+    {
+        /// <summary>
+        /// Regular expression that a code must match.
+        /// </summary>
+        private string regxStr;
+    }
+}

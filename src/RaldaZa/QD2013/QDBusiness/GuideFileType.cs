@@ -1,0 +1,19 @@
+using RaldaZa.Framework.Core;
+
+namespace RaldaZa.QD2013.QDBusiness
+{
+    /// <summary>
+    /// 电子文档类型类型
+    /// </summary>
+    public enum GuideFileType
+    {
+        /// <summary>
+        /// 招标投标阶段电子文档exe导则文件
+        /// </summary>
+        造价电子数据交换导则文件 = 0,
+        /// <summary>
+        /// 业绩备案导则文件
+        /// </summary>
+        业绩备案导则文件 = 1
+    }
+}

@@ -1,0 +1,11 @@
+using RaldaZa.QD2013.QDBusiness.Cache;
+
+namespace RaldaZa.QD2013.QDBusiness
+{
+    /// <summary>
+    /// Static utilities for conversion coefficients.
+    /// </summary>
+    public abstract class KhsUtils
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using RaldaZa.Framework.Core.Http;
+using RaldaZa.Framework.Core.Http.Authenticators;
+using RaldaZa.Framework.Core.Http.Helper;
+using RaldaZa.QD2013.QDCommon;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.Cache;
+using QbNet.Extension.ApfBusiness;
+
+namespace RaldaZa.QD2013.QDBusiness.Utils
+{
+    /// <summary>
+    /// Thrown when the required helper software cannot be found.
+    /// </summary>
+    public class QbSoftNotFoundException : ApplicationException
+    {
+    }
+
+    /// <summary>
+    /// Static helpers for calling the remote service.
+    /// </summary>
+    public abstract class QbUtils
+    {
+        /// <summary>
+        /// Adds this application's credentials to outgoing requests.
+        /// </summary>
+        public class RaldaZaAuthenticator : AuthenticatorBase
+        {
+        }
+
+    }
+}

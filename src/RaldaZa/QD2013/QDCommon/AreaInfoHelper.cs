@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+using RaldaZa.Framework.Controls;
+using RaldaZa.QD2013.Model;
+using RaldaZa.Utils;
+using RaldaZa.QD2013.QDCommon.Utils;
+
+namespace RaldaZa.QD2013.QDCommon
+{
+  /// <summary>
+  /// 信息助手
+  /// MC,DH,SF,TELE,BIR,ADDR
+  /// </summary>
+  public class AreaInfoHelper
+  {
+    private readonly string _mConfigRelPath;
+
+    private XElement _element;
+
+    /// <summary>
+    /// Starts true so the first access triggers loading the area data; later accesses reuse the
+    /// cached dictionaries.
+    /// </summary>
+    private bool _firstLodata = true;
+
+    private Dictionary<string, string> _areaCodeName;
+    private Dictionary<string, int> _nameDates;
+  }
+}

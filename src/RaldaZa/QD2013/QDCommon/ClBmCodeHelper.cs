@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using RaldaZa.Utils;
+using RaldaZa.Utils.Common;
+
+namespace RaldaZa.QD2013.QDCommon
+{
+  /// <summary>
+  /// ClBmCodeHelper
+  /// </summary>
+  public class ClBmCodeHelper
+  {
+    /// <summary>
+    /// Lookup tables keyed by old code.
+    /// </summary>
+    private readonly Dictionary<string, string> _oldACode;
+    private readonly Dictionary<string, string> _oldDCode;
+  }
+}

@@ -1,0 +1,12 @@
+using RaldaZa.QD2013.QDCommon;
+using RaldaZa.Utils;
+using RaldaZa.QD2013.QDCommon.Utils;
+namespace RaldaZa.QD2013.QDCommon
+{
+  /// <summary>
+  /// 定额规则助手
+  /// </summary>
+  public class DzTestMatchHelper : XmlConfigHelper<TestMatchItem>
+  {
+  }
+}

@@ -1,0 +1,13 @@
+using RaldaZa.Framework.Common;
+using RaldaZa.Utils;
+using RaldaZa.Utils.Collection;
+using RaldaZa.QD2013.QDCommon.Utils;
+namespace RaldaZa.QD2013.QDCommon
+{
+  /// <summary>
+  /// 清单编号匹配
+  /// </summary>
+  public class QdBhMatchHelper:XmlConfigHelper <QdBmMatchItem>
+  {
+  }
+}

@@ -1,0 +1,13 @@
+using RaldaZa.Utils;
+using System.Windows.Forms;
+using RaldaZa.Utils.Collection;
+
+namespace RaldaZa.QD2013.QDCommon.Utils
+{
+  /// <summary>
+  /// XxjDownLoadHelper
+  /// </summary>
+  public class XxjDownLoadHelper
+  {
+  }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Linq;
+using RaldaZa.Utils;
+
+namespace RaldaZa.QD2013.QDCommon
+{
+  /// <summary>
+  /// XmlConfigHelper
+  /// </summary>
+  public abstract class XmlConfigHelper<T> : XConfigHelper<T>
+  {
+    private string _configPath;
+
+    /// <summary>
+    /// Each derived helper parses its own XML layout from the root element.
+    /// </summary>
+    public abstract void Load(XElement element);
+  }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using RaldaZa.QD2013.Model;
+using RaldaZa.UIControl;
+using RaldaZa.UIControl.Core;
+using RaldaZa.UIControl.Helpers;
+using RaldaZa.UIControl.LayoutView;
+using RaldaZa.UIControl.LayoutView.Controls;
+using RaldaZa.UIControl.Service.Vari;
+using RaldaZa.Utility;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraTreeList.Columns;
+using NPOI.HSSF.UserModel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using TemplateEngine.Docx;
+
+namespace RaldaZa.QD2013.QdViewShare
+{
+    /// <summary>
+    /// 自动换算帮助
+    /// </summary>
+    public abstract class AutoHsHelper
+    {
+        /// <summary>
+        /// Shared list of elements for automatic conversion. It is static, so every caller sees and
+        /// changes the same list.
+        /// </summary>
+        public static List<AutoHsElement> AutoHsElements;
+        
+        /// <summary>
+        /// Repair handlers are looked up by a string key. Adding a second handler under a key
+        /// already in use replaces or collides with the first.
+        /// </summary>
+        private static Dictionary<string, BaseAutoHsRepair> _repairs;
+        private static AutoHsMate _mate;
+        private static AutoHsInspect _inspect;
+
+    }
+}

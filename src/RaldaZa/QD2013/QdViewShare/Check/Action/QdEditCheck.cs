@@ -1,0 +1,30 @@
+using System;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QdViewShare;
+
+namespace RaldaZa.QD2013.QdViewShare.Check.Action
+{
+    #region 清单编辑时检查
+    /// <summary>
+    /// 特征存在奇数的半角单引号
+    /// </summary>
+    [ElementCheck("特征存在奇数的半角单引号")]
+    public class 特征存在奇数的半角单引号 : ElementCheck
+    {
+    }
+    /// <summary>
+    /// 特征存在不兼容的字符
+    /// </summary>
+    [ElementCheck("特征存在不兼容的字符")]
+    public class 特征存在不兼容的字符 : ElementCheck
+    {
+    }
+    /// <summary>
+    /// 甲供材料单价不能为空
+    /// </summary>
+    [ElementCheck("甲供材料单价不能为空")]
+    public class 甲供材料单价不能为空 : ElementCheck
+    {
+    }
+    #endregion
+}

@@ -1,0 +1,29 @@
+using RaldaZa.QD2013.Model;
+
+namespace RaldaZa.QD2013.QdViewShare.Check
+{
+    /// <summary>
+    /// 要素检查
+    /// </summary>
+    public abstract class ElementCheck : IElementCheck
+    {
+        /// <summary>
+        /// 规则名称
+        /// </summary>
+        public string Name { get; }
+        /// <summary>
+        /// Workspace field that the rule checks can use.
+        /// </summary>
+        private IDocumentWorkspace _DocumentWorkspace;
+
+        #region IElementCheck 成员
+
+        /// <summary>
+        /// 执行检查
+        /// </summary>
+        /// <param name="element"></param>
+        /// <returns></returns>
+        public abstract bool Check(Element element);
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using RaldaZa.QD2013.QdViewShare.Common;
+using System.Windows.Forms;
+using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
+using RaldaZa.QD2013.QDBusiness.Sample;
+using RaldaZa.QD2013.Model.DataCenter;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.Sample.HL;
+using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
+
+namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
+{
+    /// <summary>
+    /// A batch operation that applies file-level adjustments.
+    /// </summary>
+    public class 文件调整 : XmOperation
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using RaldaZa.QD2013.QDBusiness.Sample;
+using RaldaZa.QD2013.Excel.Core;
+using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
+using RaldaZa.QD2013.QDBusiness.Sample.ItemHelper.Action;
+
+namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
+{
+    /// <summary>
+    /// A batch operation for choosing materials for items.
+    /// </summary>
+    public class 材料选择 : XmOperation
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using RaldaZa.QD2013.QDBusiness.Sample;
+using RaldaZa.QD2013.Model.DataCenter;
+using RaldaZa.QD2013.QDBusiness.Sample.QDUtils;
+
+namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
+{
+    /// <summary>
+    /// A batch operation that stacks quotas onto items.
+    /// </summary>
+    public class 定额叠加 : XmOperation
+    {
+        public 定额叠加()
+        {
+
+        }
+    }
+}

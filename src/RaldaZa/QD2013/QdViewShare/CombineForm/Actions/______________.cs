@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using RaldaZa.QD2013.QDBusiness.Sample;
+using RaldaZa.QD2013.Model.DataCenter;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
+
+namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
+{
+    /// <summary>
+    /// The class name differs from the file name; use the class name when looking it up.
+    /// </summary>
+    public class 增加的子项工程量同清单工程量 : XmOperation
+    {
+        public 增加的子项工程量同清单工程量()
+        {
+            
+        }
+    }
+}

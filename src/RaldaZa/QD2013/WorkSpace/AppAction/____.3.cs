@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
+using RaldaZa.QD2013.QDBusiness.OptionTips;
+using RaldaZa.QD2013.QDUISolution.Cmds;
+
+namespace RaldaZa.QD2013.WorkSpace.AppAction
+{
+    /// <summary>
+    /// 定额说明
+    /// </summary>
+    [Cmd("定额说明")]
+    public class 定额说明 : AppWorkspaceAction
+    {
+    }
+}

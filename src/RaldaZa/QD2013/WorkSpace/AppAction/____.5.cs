@@ -1,0 +1,20 @@
+using RaldaZa.Framework.SystemFrame;
+using RaldaZa.Framework.UserInterface.CommandHandle;
+using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
+using RaldaZa.QD2013.QDBusiness.OptionTips;
+using RaldaZa.QD2013.QDBusiness.WorkSpace;
+using RaldaZa.QD2013.QDUISolution.Cmds;
+using RaldaZa.QD2013.WorkSpace.Controls;
+using Lib.Core;
+
+namespace RaldaZa.QD2013.WorkSpace.AppAction
+{
+    /// <summary>
+    /// 常用字符
+    /// </summary>
+    [Cmd("常用字符")]
+    public class 常用字符 : AppWorkspaceAction
+    {
+    }
+}

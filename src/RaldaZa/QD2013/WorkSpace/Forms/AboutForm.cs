@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using RaldaZa.QD2013.QDBusiness.Others;
+using RaldaZa.QD2013.QDBusiness.ProjectCreating;
+
+namespace RaldaZa.QD2013.WorkSpace.Forms
+{
+    /// <summary>
+    /// About dialog that shows the serial number.
+    /// </summary>
+    public class AboutForm : Form
+    {
+        #region 字段
+        string serialNumber;
+        #endregion
+
+        private IContainer components;
+        private Button button1;
+        private PictureBox pictureBox1;
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using RaldaZa.Framework;
+using RaldaZa.CDLib.Basic;
+using RaldaZa.CoreTech.ResourceManager;
+using RaldaZa.CDLib.cxCollections;
+using RaldaZa.QD2013.清单辅助;
+using RaldaZa.UIControl;
+using RaldaZa.CoreTech.Platform.Localization;
+
+namespace RaldaZa.QD2013.WorkSpace.工程目录 {
+	/// <summary>
+	/// Small dialog asking for a single sub-project name.
+	/// </summary>
+	public class AddFXGCName : System.Windows.Forms.Form {
+		/// <summary>
+		/// Public so the caller reads the entered name after the dialog closes.
+		/// </summary>
+		public String FxgcName;
+        private System.ComponentModel.IContainer components;
+        private Label label1;
+        private TextBox tbFXGCName;
+        private Button button1;
+        private Button btnCancel;
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+using RaldaZa.QD2013.Properties;
+using RaldaZa.QD2013.v3;
+using DevExpress.XtraEditors;
+
+namespace RaldaZa.QD2013.工程量
+{
+}

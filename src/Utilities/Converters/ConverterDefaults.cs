@@ -1,0 +1,6 @@
+namespace Utilities.Converters
+{
+    internal static class ConverterDefaults
+    {
+    }
+}

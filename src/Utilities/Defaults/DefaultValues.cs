@@ -1,0 +1,6 @@
+namespace Utilities.Defaults
+{
+    internal static class DefaultValues
+    {
+    }
+}

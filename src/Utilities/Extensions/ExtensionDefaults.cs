@@ -1,0 +1,6 @@
+namespace Utilities.Extensions
+{
+    internal static class ExtensionDefaults
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Utilities.Helpers
+{
+    internal static class HelperDefaults
+    {
+    }
+}

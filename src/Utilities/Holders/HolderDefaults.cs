@@ -1,0 +1,6 @@
+namespace Utilities.Holders
+{
+    internal class HolderDefaults
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Utilities.Links
+{
+    internal static class LinkDefaults
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Utilities.Paths
+{
+    internal static class PathDefaults
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Utilities.Resources2
+{
+    internal static class ResourceDefaults
+    {
+    }
+}

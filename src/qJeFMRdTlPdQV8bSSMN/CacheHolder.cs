@@ -1,0 +1,6 @@
+namespace qJeFMRdTlPdQV8bSSMN
+{
+    internal class CacheHolder
+    {
+    }
+}
