@@ -6,27 +6,17 @@ using System.ComponentModel;
 using RaldaZa.QD2013.Interface;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using RaldaZa.Framework.Utility;
 using DevExpress.XtraBars;
 using RaldaZa.QD2013;
-using RaldaZa.Utility;
-using RaldaZa.Framework.Service;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using System.Threading;
-using RaldaZa.QD2013.Utility;
 using RaldaZa.QD2013.WorkSpace.Controls;
-using RaldaZa.QD2013.WorkSpace.Forms.FJView;
 using RaldaZa.QD2013.PrjCalc;
-using RaldaZa.QD2013.WorkSpace.Forms.PNoteView;
-using RaldaZa.Framework.Service.Client;
 using System.Web;
 using RaldaZa.QD2013.Properties;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.UIControl;
 using RaldaZa.QD2013.Model;
 using RaldaZa.Framework.Core;
-using RaldaZa.QD2013.DataAdapter;
-using RaldaZa.QD2013.WorkSpace.Forms.FileMove;
 using NPOI;
 using NPOI.SS;
 using NPOI.XSSF;
@@ -297,5 +287,13 @@ namespace RaldaZa.QD2013
         /// Raised when the active workspace switches, including switching to none.
         /// </summary>
         public event EventHandler ActiveDocumentWorkspaceChanged;
+
+        /// <summary>
+        /// Visits the open document workspaces, in the order they were opened.
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            return documentWorkspaces.GetEnumerator();
+        }
     }
 }

@@ -1,25 +1,15 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using RaldaZa.Framework.Utility;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.Utility;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Interface;
 using RaldaZa.QD2013.Properties;
-using DevExpress.XtraTreeList;
-using RaldaZa.QD2013.UIControl;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using System.Threading;
-using RaldaZa.Framework.Service.Client;
-using Hotkeys;
-using RaldaZa.QD2013.WorkSpace.Forms.FJView;
 using System.Runtime.CompilerServices;
 using RaldaZa.Framework.Core;
-using RaldaZa.QD2013.WorkSpace.Forms.DBForm;
-using RaldaZa.QD2013.WorkSpace.Forms.PNoteView;
 using RaldaZa.QD2013.PrjCalc;
-using RaldaZa.QD2013.DataAdapter;
 using DevExpress.XtraTab;
 
 namespace RaldaZa.QD2013
@@ -111,7 +101,7 @@ namespace RaldaZa.QD2013
 
         private bool canEx = false;
 
-        private INotifies notifies = new Notification();
+        private INotifies notifies = new Base.Notifies();
 
         private bool isFocused = false;
 

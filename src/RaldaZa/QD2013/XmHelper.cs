@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.Consumption.Base;
 namespace RaldaZa.QD2013
 {
     /// <summary>

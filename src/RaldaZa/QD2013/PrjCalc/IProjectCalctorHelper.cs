@@ -1,7 +1,5 @@
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Analyze;
-using RaldaZa.QD2013.QDCommon.Rcl;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

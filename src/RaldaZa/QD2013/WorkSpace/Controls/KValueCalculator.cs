@@ -1,13 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.QD2013.WorkSpace.Forms.EnumtorVal;
-using RaldaZa.QD2013.WorkSpace.Forms.DataSetTableAdapters;
 using System.Data.SqlClient;
-using RaldaZa.Framework.UserInterface;
 using RaldaZa.QD2013.QDBusiness.Utils;
-using RaldaZa.QD2013.QDBusiness.Utils.AjaxHelper;
-using RaldaZa.Framework.UserInterface.Forms;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.Framework.UIBase;
 using DevExpress.XtraEditors;
 

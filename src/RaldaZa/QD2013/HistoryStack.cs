@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013
+{
+    /// <summary>
+    /// The undo history of a document workspace.
+    /// </summary>
+    public class HistoryStack
+    {
+    }
+}

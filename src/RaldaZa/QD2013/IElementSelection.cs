@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013
+{
+    /// <summary>
+    /// The elements currently selected in a workspace.
+    /// </summary>
+    public interface IElementSelection
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Interface
+{
+    /// <summary>
+    /// Runs work on behalf of a workspace.
+    /// </summary>
+    public interface IRuner
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// A table of fees.
+    /// </summary>
+    public class FyTable
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// A bill item of a project.
+    /// </summary>
+    public class XmItem
+    {
+    }
+}

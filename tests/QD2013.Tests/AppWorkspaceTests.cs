@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Windows.Forms;
+using RaldaZa.QD2013;
+using Xunit;
+
+namespace QD2013.Tests
+{
+    public class AppWorkspaceTests
+    {
+        [Fact]
+        public void MainWindowHoldsItsBarsAndNoDocumentWhileNoneIsOpen()
+        {
+            using (AppWorkspace appWorkspace = new AppWorkspace())
+            {
+                AppWorkspace.GoldAppWorkspace = appWorkspace;
+                Control[] controls = appWorkspace.Controls.Cast<Control>().ToArray();
+
+                Assert.Same(appWorkspace.MainMenuStrip, controls.OfType<MenuStrip>().Single());
+                Assert.NotEmpty(appWorkspace.MainMenuStrip.Items);
+                Assert.Contains(appWorkspace.tsrMain, controls);
+                Assert.NotEmpty(appWorkspace.tsrMain.Items);
+                Assert.NotEmpty(controls.OfType<StatusStrip>().Single().Items);
+                Assert.Equal("晨曦工程计价系统2017", appWorkspace.Text);
+                Assert.Empty(appWorkspace.Cast<object>());
+            }
+        }
+    }
+}
