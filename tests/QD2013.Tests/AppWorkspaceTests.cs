@@ -5,6 +5,7 @@ using Xunit;
 
 namespace QD2013.Tests
 {
+    [Collection("MainWindow")]
     public class AppWorkspaceTests
     {
         [Fact]

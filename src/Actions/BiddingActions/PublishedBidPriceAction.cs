@@ -1,7 +1,6 @@
 namespace Actions.BiddingActions
 {
     using RaldaZa.QD2013;
-    using jKXVlbgV9FfotItQxy5;
 
     /// <summary>
     /// Command for the tender control price intended for publication. It builds on

@@ -1,6 +1,5 @@
 namespace Actions.CatalogActions
 {
-    using B9XvH5fm2GWSuCsKMXa;
     using RaldaZa.QD2013;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Actions.EvaluationActions
 {
     using RaldaZa.QD2013;
-    using jKXVlbgV9FfotItQxy5;
 
     /// <summary>
     /// Budget cost command for bid evaluation. It builds on BiddingActionBase as the

@@ -1,4 +1,3 @@
-using B9XvH5fm2GWSuCsKMXa;
 using RaldaZa.QD2013;
 
 namespace Commands.Collapse;

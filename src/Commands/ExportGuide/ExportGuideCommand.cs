@@ -1,5 +1,4 @@
 using RaldaZa.QD2013;
-using jKXVlbgV9FfotItQxy5;
 
 namespace Commands.ExportGuide;
 

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 
 using RaldaZa.Framework.Core.Serialization.Json;
-using RaldaZa.Serialization.Json;
-using RaldaZa.SMISTool;
 using RaldaZa.QD2013;
-using RaldaZa.QD2013.Library;
-using RaldaZa.Framework.SQLite;
-using RaldaZa.Warping.VariantLib;
 
 
 namespace Commands.Tax

@@ -5,6 +5,7 @@ namespace RaldaZa.QD2013
         public AppWorkspace()
         {
             InitializeComponent();
+            CmdRegistry.JoinMenu(menuStrip1, menuStrip1, toolStripSplitButton1.DropDown);
         }
 
         protected override void Dispose(bool disposing)
@@ -281,6 +282,7 @@ namespace RaldaZa.QD2013
             this.toolStripMenuItem89,
             this.toolStripMenuItem90,
             this.toolStripMenuItem91});
+            this.menuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.menuStrip1.Name = "menuStrip1";
             // 
             // tsrMain

@@ -295,5 +295,13 @@ namespace RaldaZa.QD2013
         {
             return documentWorkspaces.GetEnumerator();
         }
+
+        /// <summary>
+        /// Shows a message in the status bar.
+        /// </summary>
+        public void ShowStatus(string text)
+        {
+            toolStripStatusLabel1.Text = text;
+        }
     }
 }

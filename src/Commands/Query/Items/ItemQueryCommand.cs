@@ -4,5 +4,12 @@ namespace Commands.Query.Items
 {
     internal class ItemQueryCommand : ExcelStyleBase
     {
+        /// <summary>
+        /// Nothing says which formatting this style sets.
+        /// </summary>
+        internal override NPOI.SS.UserModel.ICellStyle ApplyStyle(NPOI.SS.UserModel.ICellStyle style)
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

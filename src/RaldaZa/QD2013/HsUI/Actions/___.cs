@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.QDBusiness;
-using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
 
 namespace RaldaZa.QD2013.HsUI.Actions
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
-using RaldaZa.QD2013.CommonEntity.Hs;
 using RaldaZa.QD2013.QDBusiness;
-using RaldaZa.QD2013.Common.Models;
-using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
 using jsz = System.Collections.Hashtable;
 
 namespace RaldaZa.QD2013.HsUI.Actions

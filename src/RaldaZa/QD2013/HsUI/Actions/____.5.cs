@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.QDBusiness;
-using IFile = System.Collections.Generic.IList<RaldaZa.QD2013.Common.Models.IModel>;
 
 namespace RaldaZa.QD2013.HsUI.Actions
 {

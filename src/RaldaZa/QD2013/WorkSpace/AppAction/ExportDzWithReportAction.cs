@@ -1,12 +1,6 @@
-using RaldaZa.Models.ExcelImportExport;
 using RaldaZa.QD2013.QDBusiness;
-using RaldaZa.QD2013.QDBusiness.Impl;
-using RaldaZa.QD2013.QDBusiness.WSDZService;
 using RaldaZa.QD2013.WorkSpace;
-using RaldaZa.ServicesContract;
 using RaldaZa.UIControl;
-using SaasDataModel;
-using RaldaZa.AppStartup;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 

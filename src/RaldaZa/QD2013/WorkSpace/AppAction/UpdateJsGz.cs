@@ -1,12 +1,6 @@
-using RaldaZa.Framework.SystemFrame;
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.QDBusiness.Utils;
-using RaldaZa.QD2013.QDBusiness.WorkSpace;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

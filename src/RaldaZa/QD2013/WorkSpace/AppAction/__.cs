@@ -1,9 +1,5 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
 
 using RaldaZa.QD2013.WorkSpace.Forms;
-using RaldaZa.Framework.SystemFrame;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {
     /// <summary>

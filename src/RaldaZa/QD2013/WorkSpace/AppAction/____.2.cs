@@ -1,9 +1,4 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
-using RaldaZa.QD2013.WorkSpace.SmartInput;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.WorkSpace.Forms.EnumtorVal;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

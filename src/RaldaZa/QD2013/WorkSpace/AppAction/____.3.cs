@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.OptionTips;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

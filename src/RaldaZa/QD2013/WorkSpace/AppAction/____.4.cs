@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,12 +1,5 @@
-using RaldaZa.Framework.SystemFrame;
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.OptionTips;
-using RaldaZa.QD2013.QDBusiness.WorkSpace;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Controls;
-using Lib.Core;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

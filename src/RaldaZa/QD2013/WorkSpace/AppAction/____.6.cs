@@ -1,9 +1,4 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
-using RaldaZa.Framework.SystemFrame;
 using RaldaZa.QD2013.Model;
-using RaldaZa.Framework.SystemFrame.Remoting.Clients;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

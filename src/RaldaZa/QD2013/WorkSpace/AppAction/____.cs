@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDUISolution.Cmds;
-using RaldaZa.QD2013.WorkSpaceUI;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,12 +1,6 @@
 using System;
-using RaldaZa.Framework.UserInterface.CommandHandle;
-using RaldaZa.QD2013.InstanceHelper;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using RaldaZa.QD2013.QDBusiness.Utils.ToolLib;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.Security;
 using RaldaZa.QD2013.WorkSpace.Forms;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

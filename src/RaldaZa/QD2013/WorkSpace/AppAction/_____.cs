@@ -1,15 +1,10 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using System.Windows.Forms;
 
 using RaldaZa.QD2013.WorkSpace.Forms;
 using RaldaZa.QD2013.QDBusiness.Utils;
 
-using RaldaZa.Framework.UserInterface;
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.WorkSpace.Controls;
-using RaldaZa.QD2013.QDUISolution.Cmds;
-using RaldaZa.QD2013.QDBusiness.Utils.Business;
-using RaldaZa.Framework.UserInterface.DataControl;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,9 +1,5 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.WorkSpace.SmartInput;
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.WorkSpace.Forms;
-using RaldaZa.QD2013.WorkSpace.Forms.EnumtorVal;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {
     /// <summary>

@@ -1,8 +1,5 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Forms;
-using RaldaZa.QD2013.WorkSpaceUI;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,10 +1,5 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.Model;
-using RaldaZa.Framework.SystemFrame;
-using RaldaZa.QD2013.QDBusiness.Others;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDUISolution.Cmds;
-using RaldaZa.QD2013.WorkSpace.TwinHelpers;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

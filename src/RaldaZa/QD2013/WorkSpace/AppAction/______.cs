@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,6 +1,3 @@
-using RaldaZa.Framework.UserInterface.CommandHandle;
-using RaldaZa.QD2013.InstanceHelper;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {
     /// <summary>

@@ -1,10 +1,6 @@
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.OptionTips;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Forms;
-using RaldaZa.QD2013.QDBusiness.Utils.HelperInterface;
-using RaldaZa.QD2013.WorkSpaceUI;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,16 +1,8 @@
 using System.Windows.Forms;
-using RaldaZa.Framework.UserInterface.CommandHandle;
-using RaldaZa.Framework.UserInterface.Forms;
-using RaldaZa.Framework.UserInterface.TreeControl;
-using RaldaZa.QD2013.QDBusiness.CjyTipDesc;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO.Compression;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
-using RaldaZa.QD2013.QDBusiness.PropertyHelper;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Forms;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction

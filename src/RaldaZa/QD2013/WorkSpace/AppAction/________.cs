@@ -1,7 +1,4 @@
-using RaldaZa.Framework.SystemFrame;
-using RaldaZa.Framework.UserInterface.CommandHandle;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDUISolution.Cmds;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

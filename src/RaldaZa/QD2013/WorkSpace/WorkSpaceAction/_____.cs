@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.WorkSpace.WSUserYunService;
 using System.Management;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -1,0 +1,11 @@
+using RaldaZa.QD2013;
+
+namespace Commands
+{
+    /// <summary>
+    /// Base of the commands on the active project.
+    /// </summary>
+    internal abstract class ProjectActionBase : DocumentWorkspaceAction
+    {
+    }
+}
