@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.UIControl;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
 
 namespace QdAnalyzeReport
 {

@@ -23,4 +23,36 @@ namespace DevExpress.XtraEditors
     public class PopupContainerControl : Panel
     {
     }
+
+    public class TextEdit : TextBox
+    {
+    }
+
+    public class ComboBoxEdit : ComboBox
+    {
+    }
+
+    public class ColorEdit : ComboBox
+    {
+    }
+
+    public class CheckEdit : CheckBox
+    {
+    }
+
+    public class SimpleButton : Button
+    {
+    }
+
+    public class LabelControl : Label
+    {
+    }
+
+    public class PanelControl : Panel
+    {
+    }
+
+    public class ImageListBoxControl : ListBox
+    {
+    }
 }

@@ -1,11 +1,6 @@
 using BrightIdeasSoftware;
 using System.ComponentModel;
-using DevExpress.XtraTreeList;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.ViewInfo;
-using DevExpress.XtraTreeList.Drawing;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes.Operations;
 
 namespace Rendering.Overlays
 {

@@ -11,14 +11,6 @@ using RaldaZa.QD2013.PrjCalc;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid.Utils;
 
 namespace RaldaZa.QD2013.Model
 {

@@ -7,7 +7,6 @@ using RaldaZa.Framework.User.Logic;
 using RaldaZa.QD2013.Model.Utils;
 using RaldaZa.QD2013.QDCommon.Analyze;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.XtraSpreadsheet.Model;
 
 namespace RaldaZa.QD2013.Model
 {

@@ -5,11 +5,6 @@ using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Plugin;
 using RaldaZa.QD2013.SSExcel.Rcl;
 using RaldaZa.QD2013.SSExcel.Utils;
-using DevExpress.XtraTab;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraVerticalGrid.Rows;
 
 namespace RaldaZa.QD2013.Plug
 {

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Model;
 
 namespace RaldaZa.QD2013.Plug
 {

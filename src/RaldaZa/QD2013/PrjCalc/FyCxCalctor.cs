@@ -6,7 +6,6 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Rcl;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

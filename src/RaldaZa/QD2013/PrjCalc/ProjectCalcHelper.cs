@@ -10,7 +10,6 @@ using RaldaZa.QD2013.QDCommon.ClFactory.Qd;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Rcl;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

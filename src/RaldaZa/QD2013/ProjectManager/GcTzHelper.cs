@@ -4,7 +4,6 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.Model.工具类.取费标准;
 using RaldaZa.QD2013.QDCommon;
-using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.ProjectManager
 {

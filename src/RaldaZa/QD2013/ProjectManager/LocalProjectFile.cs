@@ -3,8 +3,6 @@ using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 
 namespace RaldaZa.QD2013.ProjectManager
 {

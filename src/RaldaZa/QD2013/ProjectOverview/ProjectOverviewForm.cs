@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.ProjectOverview
 {

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Cache;
 using RaldaZa.QD2013.QDBusiness.ShareQd;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

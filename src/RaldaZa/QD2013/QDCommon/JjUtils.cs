@@ -11,8 +11,6 @@ using System.Management;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using RaldaZa.QD2013.DataCenter.DataExchange.DataModel;
 

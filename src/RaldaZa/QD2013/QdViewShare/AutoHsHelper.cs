@@ -8,15 +8,9 @@ using RaldaZa.UIControl.LayoutView;
 using RaldaZa.UIControl.LayoutView.Controls;
 using RaldaZa.UIControl.Service.Vari;
 using RaldaZa.Utility;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraTreeList.Columns;
 using NPOI.HSSF.UserModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TemplateEngine.Docx;
 
 namespace RaldaZa.QD2013.QdViewShare
 {

@@ -6,9 +6,7 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl.Service.Vari;
 using System.Windows.Forms;
 using RaldaZa.UIControl.Helpers;
-using DevExpress.XtraEditors;
 using RaldaZa.UIControl.Core;
-using DevExpress.XtraTreeList.Columns;
 using RaldaZa.Utility;
 
 namespace RaldaZa.QD2013.QdViewShare

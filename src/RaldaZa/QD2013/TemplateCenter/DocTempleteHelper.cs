@@ -10,7 +10,6 @@ using RaldaZa.QD2013.QDBusiness.ProjectCreating.Data.XX;
 using RaldaZa.QD2013.QDBusiness.Sheet2;
 using RaldaZa.QD2013.QDBusiness.WorkSpace;
 using RaldaZa.QD2013.WorkSpace;
-using Lib.Core.Utility;
 using System;
 using RaldaZa.QD2013.Statistics;
 using ElementType = RaldaZa.QD2013.Model.ElementType;

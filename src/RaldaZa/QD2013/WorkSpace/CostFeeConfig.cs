@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using Lib.Core;
 using RaldaZa.QD2013.QDBusiness.CjyTipDesc;
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.InstanceModel;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.SettingContainer;
-using DevExpress.XtraEditors.DXErrorProvider;
 using RaldaZa.QD2013.CalorificValueFactor;
 
 using RaldaZa.QD2013.CalorificValueFactor.Controls;

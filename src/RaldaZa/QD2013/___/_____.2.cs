@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
 using RaldaZa.Framework.IO;
 using System.Drawing.Imaging;
 using RaldaZa.QD2013.Model;

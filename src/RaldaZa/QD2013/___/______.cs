@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.QD2013.Properties;
 using RaldaZa.QD2013.v3;
-using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.工程量
 {

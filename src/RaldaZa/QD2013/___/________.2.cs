@@ -1,15 +1,11 @@
 using System.Windows.Forms;
-using BrightIdeasSoftware;
 using RaldaZa.Framework.Services;
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Parsers;
-using DevExpress.Data.Filtering;
-using DevExpress.Spreadsheet;
 using RaldaZa.QD2013.工程量.Forms;
 using RaldaZa.QD2013.Properties;
 using RaldaZa.QD2013.v3;
-using DevExpress.XtraEditors;
 namespace RaldaZa.QD2013.工程量
 {
 }

@@ -4,16 +4,11 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.UIControl;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 using RaldaZa.Models;
 using RaldaZa.PlatformBusiness;
 using RaldaZa.ServicesContract;
 using RaldaZa.WinCommon;
 using Newtonsoft.Json;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Repository;
 using SaasDataModel;
 using RaldaZa.AppStartup;
 

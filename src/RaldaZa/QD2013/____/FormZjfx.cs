@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using BrightIdeasSoftware;
 using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Excel.Core;
@@ -9,7 +8,6 @@ using RaldaZa.QD2013.SettingContainer;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
 using System.Windows.Forms;
 
 namespace RaldaZa.QD2013.工程概况

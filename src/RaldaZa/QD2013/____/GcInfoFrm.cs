@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.工程概况
 {

@@ -5,12 +5,8 @@ using RaldaZa.QD2013.Model.Jobs;
 using RaldaZa.QD2013.Service.Clients.SqlServerGclApi;
 using RaldaZa.UIControl;
 
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
 
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Analyze;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.Model.Analyze
 {

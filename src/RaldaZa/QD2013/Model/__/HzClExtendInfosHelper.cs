@@ -1,7 +1,5 @@
 using System;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace RaldaZa.QD2013.Model.材料
 {

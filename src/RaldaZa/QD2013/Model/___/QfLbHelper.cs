@@ -3,7 +3,6 @@ using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils.Tab;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.Model.工具类
 {

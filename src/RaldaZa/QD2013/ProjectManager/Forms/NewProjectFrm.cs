@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraEditors.Controls;
 
 using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.QDBusiness.Cache;

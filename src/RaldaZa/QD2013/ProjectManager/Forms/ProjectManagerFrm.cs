@@ -4,7 +4,6 @@ using System.Threading;
 using System.Xml.Serialization;
 using System.Data.SQLite;
 
-using DevExpress.XtraEditors;
 
 using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.Model;
@@ -24,13 +23,11 @@ using Newtonsoft.Json.Linq;
 using RaldaZa.Framework.Dialog;
 using System.ComponentModel;
 using RaldaZa.QD2013.QDBusiness.Cache;
-using QbNet.Extension.QbJhtz;
 using RaldaZa.QD2013.QDCommon;
 using static RaldaZa.Framework.Utils.AssemblyInformationHelper;
 using RaldaZa.Framework.cxGridExtension;
 using Newtonsoft.Json;
 using System.Windows.Forms.VisualStyles;
-using DevExpress.XtraTreeList;
 using RaldaZa.QD2013.ProjectManager.ModuleManage;
 using RaldaZa.QD2013.QDBusiness.ImportAndExport.ZJ;
 using RaldaZa.QD2013.ProjectManager.Helper;

@@ -6,7 +6,6 @@ using RaldaZa.Framework.Core.Http.Helper;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Cache;
-using QbNet.Extension.ApfBusiness;
 
 namespace RaldaZa.QD2013.QDBusiness.Utils
 {

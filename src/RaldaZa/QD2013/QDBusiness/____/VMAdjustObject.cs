@@ -29,7 +29,6 @@ using RaldaZa.Web.RaldaZaWeb.WebRef;
 using QDBusiness.QDJS;
 using System.Collections.Generic;
 using QDBusiness.QXWH;
-using TemplateEngine.Docx;
 using QDBusiness;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.QDBusiness.工料机;

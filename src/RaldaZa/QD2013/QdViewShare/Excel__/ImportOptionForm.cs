@@ -1,4 +1,3 @@
-using DevExpress.Spreadsheet;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;

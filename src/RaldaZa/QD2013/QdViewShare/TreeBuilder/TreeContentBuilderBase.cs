@@ -1,6 +1,3 @@
-using DevExpress.Spreadsheet;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using RaldaZa.QD2013.ModelHelper;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.QDBusiness.DataStructure;
 using RaldaZa.QD2013.QDBusiness.SBSocket;
-using DevExpress.Spreadsheet;
 using RaldaZa.QD2013.InstanceHelper;
 using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 using ElementType = RaldaZa.QD2013.Model.ElementType;

@@ -7,12 +7,8 @@ using RaldaZa.QD2013.WorkFeatures.Actions;
 using RaldaZa.QD2013.WorkFeatures.Forms;
 using RaldaZa.UIControl;
 using Controls.Finder;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

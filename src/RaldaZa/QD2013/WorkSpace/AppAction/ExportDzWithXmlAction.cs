@@ -11,7 +11,6 @@ using RaldaZa.QD2013.QDBusiness.WorkSpace;
 using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using RaldaZa.QD2013.WorkSpaceUI;
-using Lib.Core;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

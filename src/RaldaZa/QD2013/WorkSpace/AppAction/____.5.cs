@@ -6,7 +6,6 @@ using RaldaZa.QD2013.QDBusiness.OptionTips;
 using RaldaZa.QD2013.QDBusiness.WorkSpace;
 using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Controls;
-using Lib.Core;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

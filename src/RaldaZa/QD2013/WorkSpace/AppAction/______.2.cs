@@ -15,9 +15,7 @@ using RaldaZa.QD2013.QDBusiness.Utils.EmailPer;
 using RaldaZa.QD2013.QDBusiness.WorkSpace;
 using RaldaZa.QD2013.QDUISolution.Cmds;
 using RaldaZa.QD2013.WorkSpace.Controls;
-using Lib.Core;
 using System.Web;
-using Lib.Core.Utility;
 using System.Net.Sockets;
 using RaldaZa.QD2013.WorkSpace.Forms;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.WorkSpace.Forms
 {

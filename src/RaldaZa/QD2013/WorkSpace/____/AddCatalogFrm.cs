@@ -3,7 +3,6 @@ using RaldaZa.CoreTech.Platform.Localization;
 using RaldaZa.CoreTech.ResourceManager;
 using RaldaZa.KernelModel;
 using RaldaZa.QD2013.业绩统计;
-using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaZa.Framework;

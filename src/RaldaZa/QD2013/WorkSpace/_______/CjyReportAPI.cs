@@ -1,10 +1,6 @@
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkSpace.工程量计算.出计算式.Excel文件导出;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraSpreadsheet;
 using Newtonsoft.Json;
 using System;
 using System.ServiceModel;

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BrightIdeasSoftware;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkArea.DataInterface;
 using RaldaZa.UIControl;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 

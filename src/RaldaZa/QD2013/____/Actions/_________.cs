@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Columns;
 
 using DevExpress.XtraEditors.Repository;

@@ -4,8 +4,6 @@ using RaldaZa.QD2013.清单定额;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using IEOffice.xClass;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

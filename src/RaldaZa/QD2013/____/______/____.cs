@@ -14,7 +14,6 @@ using RaldaZa.QD2013.GlobalHelper;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdParseModel;
 using RaldaZa.UIControl;
-using DevExpress.XtraTreeList.Nodes;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -11,17 +11,6 @@ using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Print;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Data;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Model;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using TemplateEngine.Docx;
 
 namespace RaldaZa.QD2013.Model.工具类.SbHz
 {

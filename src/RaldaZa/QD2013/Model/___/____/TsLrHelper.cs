@@ -7,9 +7,6 @@ using RaldaZa.Framework.User.Logic;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 
 namespace RaldaZa.QD2013.Model.工具类.特殊利润
 {

@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.费用编辑.Forms.Shared
 {
