@@ -7,8 +7,6 @@ namespace DevExpress.XtraTreeList
     public class TreeList : TreeView
     {
         /// <summary>The node that has the focus: the tree view's selected node.</summary>
-        [System.ComponentModel.Browsable(false)]
-        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public TreeListNode FocusedNode
         {
             get { return SelectedNode as TreeListNode; }
