@@ -104,6 +104,135 @@ namespace RaldaZa.QD2013.QdViewShare.XxjServiceReference
     [DebuggerStepThroughAttribute()]
     public partial class CloudWebServicesSoapClient : ClientBase<CloudWebServicesSoap>, CloudWebServicesSoap
     {
+        public CloudWebServicesSoapClient()
+        {
+        }
+
+        public CloudWebServicesSoapClient(string endpointConfigurationName) :
+                base(endpointConfigurationName)
+        {
+        }
+
+        public CloudWebServicesSoapClient(string endpointConfigurationName, string remoteAddress) :
+                base(endpointConfigurationName, remoteAddress)
+        {
+        }
+
+        public CloudWebServicesSoapClient(string endpointConfigurationName, EndpointAddress remoteAddress) :
+                base(endpointConfigurationName, remoteAddress)
+        {
+        }
+
+        public CloudWebServicesSoapClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress) :
+                base(binding, remoteAddress)
+        {
+        }
+
+        public string Create(DownSoft t)
+        {
+            return base.Channel.Create(t);
+        }
+
+        GetDownSoftModelResponse CloudWebServicesSoap.GetDownSoftModel(GetDownSoftModelRequest request)
+        {
+            return base.Channel.GetDownSoftModel(request);
+        }
+
+        public string GetDownSoftModel(System.Nullable<int> ClassID, string KeyWord, int page, int PageSize)
+        {
+            GetDownSoftModelRequest inValue = new GetDownSoftModelRequest();
+            inValue.ClassID = ClassID;
+            inValue.KeyWord = KeyWord;
+            inValue.page = page;
+            inValue.PageSize = PageSize;
+            GetDownSoftModelResponse retVal = ((CloudWebServicesSoap)(this)).GetDownSoftModel(inValue);
+            return retVal.GetDownSoftModelResult;
+        }
+
+        ListCountResponse CloudWebServicesSoap.ListCount(ListCountRequest request)
+        {
+            return base.Channel.ListCount(request);
+        }
+
+        public string ListCount(System.Nullable<int> ClassID, string KeyWord)
+        {
+            ListCountRequest inValue = new ListCountRequest();
+            inValue.ClassID = ClassID;
+            inValue.KeyWord = KeyWord;
+            ListCountResponse retVal = ((CloudWebServicesSoap)(this)).ListCount(inValue);
+            return retVal.ListCountResult;
+        }
+
+        public string GetClassNavigation()
+        {
+            return base.Channel.GetClassNavigation();
+        }
+
+        public string GetXXJNavigation()
+        {
+            return base.Channel.GetXXJNavigation();
+        }
+
+        XXJListCountResponse CloudWebServicesSoap.XXJListCount(XXJListCountRequest request)
+        {
+            return base.Channel.XXJListCount(request);
+        }
+
+        public string XXJListCount(System.Nullable<int> ClassID, string BeginTime, string EndTime, string AreaIDs, string qKeyWord)
+        {
+            XXJListCountRequest inValue = new XXJListCountRequest();
+            inValue.ClassID = ClassID;
+            inValue.BeginTime = BeginTime;
+            inValue.EndTime = EndTime;
+            inValue.AreaIDs = AreaIDs;
+            inValue.qKeyWord = qKeyWord;
+            XXJListCountResponse retVal = ((CloudWebServicesSoap)(this)).XXJListCount(inValue);
+            return retVal.XXJListCountResult;
+        }
+
+        GetXXJModelResponse CloudWebServicesSoap.GetXXJModel(GetXXJModelRequest request)
+        {
+            return base.Channel.GetXXJModel(request);
+        }
+
+        public string GetXXJModel(System.Nullable<int> ClassID, string BeginTime, string EndTime, string AreaIDs, int page, int PageSize, string qKeyWord)
+        {
+            GetXXJModelRequest inValue = new GetXXJModelRequest();
+            inValue.ClassID = ClassID;
+            inValue.BeginTime = BeginTime;
+            inValue.EndTime = EndTime;
+            inValue.AreaIDs = AreaIDs;
+            inValue.page = page;
+            inValue.PageSize = PageSize;
+            inValue.qKeyWord = qKeyWord;
+            GetXXJModelResponse retVal = ((CloudWebServicesSoap)(this)).GetXXJModel(inValue);
+            return retVal.GetXXJModelResult;
+        }
+
+        public string GetArea()
+        {
+            return base.Channel.GetArea();
+        }
+
+        public string GetProvince()
+        {
+            return base.Channel.GetProvince();
+        }
+
+        public string GetCity(string Province)
+        {
+            return base.Channel.GetCity(Province);
+        }
+
+        public string GetAreaName(string City, string Province)
+        {
+            return base.Channel.GetAreaName(City, Province);
+        }
+
+        public string GetAreaIDs(string Province, string City, string AreaName)
+        {
+            return base.Channel.GetAreaIDs(Province, City, AreaName);
+        }
     }
 
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -139,5 +139,79 @@ namespace RaldaZa.QD2013.WorkSpace.YJBAService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class YJBAServerSoapClient : System.ServiceModel.ClientBase<RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap>, RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap {
+        
+        public YJBAServerSoapClient() {
+        }
+        
+        public YJBAServerSoapClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public YJBAServerSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        RaldaZa.QD2013.WorkSpace.YJBAService.LoginResponse RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap.Login(RaldaZa.QD2013.WorkSpace.YJBAService.LoginRequest request) {
+            return base.Channel.Login(request);
+        }
+        
+        public string Login(string OrgCode, string Account, string Password) {
+            RaldaZa.QD2013.WorkSpace.YJBAService.LoginRequest inValue = new RaldaZa.QD2013.WorkSpace.YJBAService.LoginRequest();
+            inValue.Body = new RaldaZa.QD2013.WorkSpace.YJBAService.LoginRequestBody();
+            inValue.Body.OrgCode = OrgCode;
+            inValue.Body.Account = Account;
+            inValue.Body.Password = Password;
+            RaldaZa.QD2013.WorkSpace.YJBAService.LoginResponse retVal = ((RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap)(this)).Login(inValue);
+            return retVal.Body.LoginResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBAResponse RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap.UploadYJBA(RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBARequest request) {
+            return base.Channel.UploadYJBA(request);
+        }
+        
+        public string UploadYJBA(string Authcode, string CompanyID, string UserID, byte[] file) {
+            RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBARequest inValue = new RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBARequest();
+            inValue.Body = new RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBARequestBody();
+            inValue.Body.Authcode = Authcode;
+            inValue.Body.CompanyID = CompanyID;
+            inValue.Body.UserID = UserID;
+            inValue.Body.file = file;
+            RaldaZa.QD2013.WorkSpace.YJBAService.UploadYJBAResponse retVal = ((RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap)(this)).UploadYJBA(inValue);
+            return retVal.Body.UploadYJBAResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectResponse RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap.ReplaceProject(RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectRequest request) {
+            return base.Channel.ReplaceProject(request);
+        }
+        
+        public string ReplaceProject(string Authcode, string CompanyID, string UserID, byte[] file) {
+            RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectRequest inValue = new RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectRequest();
+            inValue.Body = new RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectRequestBody();
+            inValue.Body.Authcode = Authcode;
+            inValue.Body.CompanyID = CompanyID;
+            inValue.Body.UserID = UserID;
+            inValue.Body.file = file;
+            RaldaZa.QD2013.WorkSpace.YJBAService.ReplaceProjectResponse retVal = ((RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap)(this)).ReplaceProject(inValue);
+            return retVal.Body.ReplaceProjectResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectResponse RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap.AddProject(RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectRequest request) {
+            return base.Channel.AddProject(request);
+        }
+        
+        public string AddProject(string Authcode, string CompanyID, string UserID, byte[] file) {
+            RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectRequest inValue = new RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectRequest();
+            inValue.Body = new RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectRequestBody();
+            inValue.Body.Authcode = Authcode;
+            inValue.Body.CompanyID = CompanyID;
+            inValue.Body.UserID = UserID;
+            inValue.Body.file = file;
+            RaldaZa.QD2013.WorkSpace.YJBAService.AddProjectResponse retVal = ((RaldaZa.QD2013.WorkSpace.YJBAService.YJBAServerSoap)(this)).AddProject(inValue);
+            return retVal.Body.AddProjectResult;
+        }
     }
 }

@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace RaldaZa.QD2013.QdViewShare.XxjServiceReference
+{
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DebuggerStepThroughAttribute()]
+    [MessageContractAttribute(WrapperName="ListCountResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class ListCountResponse
+    {
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string ListCountResult;
+    }
+}

@@ -1,0 +1,12 @@
+namespace RaldaZa.QD2013.取费设置.WSUserYunService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "FileClassGetIDResponse", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public class FileClassGetIDResponse
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://tempuri.org/", Order = 0)]
+        public System.Guid FileClassGetIDResult;
+    }
+}
