@@ -37,6 +37,10 @@ namespace QD2013.Tests
 
                 XxjShare.CloudWebServicesSoapClient share = new XxjShare.CloudWebServicesSoapClient();
                 Assert.Equal("2", share.XXJListCount(2, "2026-10", "2026-10", areaIDs, "水泥"));
+
+                Assert.Equal("1", share.Create(new XxjShare.DownSoft { ClassID = 7, Title = "材料价格软件" }));
+                Assert.Equal("1", client.ListCount(7, "价格"));
+                Assert.Contains("材料价格软件", client.GetDownSoftModel(7, null, 1, 10));
             }
         }
 
