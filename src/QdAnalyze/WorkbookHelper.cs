@@ -21,6 +21,7 @@ namespace QdAnalyze
         public string TempCacheFile
         {
             get { return _TempCacheFile; }
+            set { _TempCacheFile = value; }
 
         }
 

@@ -27,5 +27,10 @@ namespace QdAnalyze
         /// different documents.
         /// </summary>
         public Document CurrentDocument { get; set; }
+
+        public void Dispose()
+        {
+            disposed = true;
+        }
     }
 }

@@ -8,6 +8,15 @@ namespace RaldaZa.QD2013.Data.Core
         protected readonly string _path;
         protected readonly string _pwd;
 
+        protected BaseFileDbDal() { }
+
+        protected BaseFileDbDal(string path, string pwd)
+        {
+            _path = path;
+            _pwd = pwd;
+            OpenDb(path, pwd);
+        }
+
         /// <summary>
         /// Derived classes decide how the file at path is opened with pwd.
         /// </summary>
@@ -28,6 +37,25 @@ namespace RaldaZa.QD2013.Data.Core
         /// Also one lock per closed type, guarding that type's cache.
         /// </summary>
         private static object syncRoot = new object();
+
+        protected BaseFileDbDal() { }
+
+        protected BaseFileDbDal(string path, string pwd) : base(path, pwd) { }
+
+        /// <summary>
+        /// Takes the helper of this path from the cache, creating it on first use.
+        /// </summary>
+        public override void OpenDb(string path, string pwd)
+        {
+            lock (syncRoot)
+            {
+                if (!dbHelperCache.TryGetValue(path, out DbHelper))
+                {
+                    DbHelper = NewDbHlper(path, pwd);
+                    dbHelperCache.Add(path, DbHelper);
+                }
+            }
+        }
 
         /// <summary>
         /// Factory for creating a helper for a given path and password.

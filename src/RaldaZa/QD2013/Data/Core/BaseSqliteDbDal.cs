@@ -7,5 +7,13 @@ namespace RaldaZa.QD2013.Data.Core
     /// </summary>
     public class BaseSqliteDbDal : BaseFileDbDal<SqLiteDbHelper>
     {
+        public BaseSqliteDbDal() { }
+
+        public BaseSqliteDbDal(string path, string pwd) : base(path, pwd) { }
+
+        protected override SqLiteDbHelper NewDbHlper(string path, string pwd)
+        {
+            return new SqLiteDbHelper(path, pwd);
+        }
     }
 }
