@@ -22,25 +22,30 @@ namespace RaldaZa.QD2013.Data.Core
             return new SqLiteDbHelper(path, pwd);
         }
 
-        // The shared list/get/insert/update/delete of the data-access classes: the table is named
-        // after the model type T, its columns after T's fields, its key is ID.
+        // The shared list/get/insert/update/delete of the data-access classes: the table is the
+        // class's own (by default named after the model type T), its columns are T's fields, its key is ID.
 
         protected static IDataParameter[] Parameters(object[] values)
         {
             return values.Select((v, i) => (IDataParameter)new SQLiteParameter("@p" + i, v)).ToArray();
         }
 
-        private static FieldInfo[] Columns<T>()
+        private static FieldInfo[] Columns(Type type)
         {
-            return typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+            return type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 .Where(f => { var t = Nullable.GetUnderlyingType(f.FieldType) ?? f.FieldType; return t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime); })
                 .ToArray();
         }
 
         protected DataSet GetList<T>(string strWhere, params object[] values)
         {
-            string sql = "select * from " + typeof(T).Name + (string.IsNullOrWhiteSpace(strWhere) ? "" : " where " + strWhere);
-            return DbHelper.ExecuteDataSet(sql, typeof(T).Name, Parameters(values));
+            return Select(typeof(T).Name, strWhere, values);
+        }
+
+        protected DataSet Select(string table, string strWhere, params object[] values)
+        {
+            string sql = "select * from " + table + (string.IsNullOrWhiteSpace(strWhere) ? "" : " where " + strWhere);
+            return DbHelper.ExecuteDataSet(sql, table, Parameters(values));
         }
 
         protected T GetModel<T>(string strWhere, params object[] values) where T : new()
@@ -52,7 +57,7 @@ namespace RaldaZa.QD2013.Data.Core
         protected T DataRowToModel<T>(DataRow row) where T : new()
         {
             var model = new T();
-            foreach (var f in Columns<T>())
+            foreach (var f in Columns(typeof(T)))
                 if (row.Table.Columns.Contains(f.Name) && row[f.Name] != DBNull.Value)
                     f.SetValue(model, Convert.ChangeType(row[f.Name], Nullable.GetUnderlyingType(f.FieldType) ?? f.FieldType));
             return model;
@@ -60,7 +65,12 @@ namespace RaldaZa.QD2013.Data.Core
 
         protected int GetMaxId<T>()
         {
-            return Convert.ToInt32(DbHelper.ExecuteScalar("select ifnull(max(ID), 0) from " + typeof(T).Name));
+            return MaxId(typeof(T).Name);
+        }
+
+        protected int MaxId(string table, string column = "ID")
+        {
+            return Convert.ToInt32(DbHelper.ExecuteScalar("select ifnull(max(" + column + "), 0) from " + table));
         }
 
         protected int Execute(string sql, params object[] values)
@@ -70,20 +80,33 @@ namespace RaldaZa.QD2013.Data.Core
 
         protected bool Delete<T>(int ID)
         {
-            return Execute("delete from " + typeof(T).Name + " where ID = @p0", ID) > 0;
+            return DeleteById(typeof(T).Name, ID);
         }
 
-        protected bool DeleteList<T>(string IDlist, string strWhere = null, params object[] values)
+        protected bool DeleteById(string table, int ID)
+        {
+            return Execute("delete from " + table + " where ID = @p0", ID) > 0;
+        }
+
+        protected bool DeleteList<T>(string IDlist)
+        {
+            return DeleteByIds(typeof(T).Name, IDlist);
+        }
+
+        protected bool DeleteByIds(string table, string IDlist)
         {
             string[] ids = IDlist.Split(',').Select(s => s.Trim()).ToArray();
-            string list = string.Join(",", ids.Select((s, i) => "@p" + (values.Length + i)));
-            return Execute("delete from " + typeof(T).Name + " where ID in (" + list + ")" + (strWhere == null ? "" : " and " + strWhere),
-                values.Concat(ids).ToArray()) > 0;
+            return Execute("delete from " + table + " where ID in (" + string.Join(",", ids.Select((s, i) => "@p" + i)) + ")", ids) > 0;
         }
 
         protected bool Update<T>(string fieldName, string fieldValue, string id)
         {
-            return Execute("update " + typeof(T).Name + " set [" + fieldName + "] = @p0 where ID = @p1", fieldValue, id) > 0;
+            return SetField(typeof(T).Name, fieldName, fieldValue, id);
+        }
+
+        protected bool SetField(string table, string fieldName, object fieldValue, object id)
+        {
+            return Execute("update " + table + " set [" + fieldName + "] = @p0 where ID = @p1", fieldValue, id) > 0;
         }
 
         /// <summary>
@@ -91,23 +114,33 @@ namespace RaldaZa.QD2013.Data.Core
         /// </summary>
         protected int Insert<T>(T model)
         {
-            DbHelper.ExecuteNonQuery(InsertSql(model, out IDataParameter[] parameters), parameters);
+            return InsertInto(typeof(T).Name, model);
+        }
+
+        protected int InsertInto(string table, object model)
+        {
+            DbHelper.ExecuteNonQuery(InsertSql(table, model, out IDataParameter[] parameters), parameters);
             return Convert.ToInt32(DbHelper.ExecuteScalar("select last_insert_rowid()"));
         }
 
         protected int Insert<T>(IEnumerable<T> list)
         {
+            return InsertInto(typeof(T).Name, list.Cast<object>());
+        }
+
+        protected int InsertInto(string table, IEnumerable<object> list)
+        {
             var parameters = new List<IDataParameter[]>();
-            var sqls = list.Select(m => { string sql = InsertSql(m, out IDataParameter[] p); parameters.Add(p); return sql; }).ToList();
+            var sqls = list.Select(m => { string sql = InsertSql(table, m, out IDataParameter[] p); parameters.Add(p); return sql; }).ToList();
             return DbHelper.ExecuteNonQuery(sqls, parameters);
         }
 
-        private static string InsertSql<T>(T model, out IDataParameter[] parameters)
+        private static string InsertSql(string table, object model, out IDataParameter[] parameters)
         {
-            var fields = Columns<T>().Where(f => !(string.Equals(f.Name, "id", StringComparison.OrdinalIgnoreCase)
+            var fields = Columns(model.GetType()).Where(f => !(string.Equals(f.Name, "id", StringComparison.OrdinalIgnoreCase)
                 && (f.GetValue(model) == null || Convert.ToInt32(f.GetValue(model)) == 0))).ToArray();
             parameters = Parameters(fields.Select(f => f.GetValue(model)).ToArray());
-            return "insert into " + typeof(T).Name + " (" + string.Join(", ", fields.Select(f => "[" + f.Name + "]")) +
+            return "insert into " + table + " (" + string.Join(", ", fields.Select(f => "[" + f.Name + "]")) +
                 ") values (" + string.Join(", ", parameters.Select(p => p.ParameterName)) + ")";
         }
 
@@ -116,11 +149,16 @@ namespace RaldaZa.QD2013.Data.Core
         /// </summary>
         protected bool Update<T>(T model, params string[] keys)
         {
+            return UpdateIn(typeof(T).Name, model, keys);
+        }
+
+        protected bool UpdateIn(string table, object model, params string[] keys)
+        {
             if (keys.Length == 0) keys = new[] { "id" };
-            FieldInfo[] fields = Columns<T>();
+            FieldInfo[] fields = Columns(model.GetType());
             var values = fields.Select(f => f.GetValue(model)).ToArray();
             Func<FieldInfo, string> set = f => "[" + f.Name + "] = @p" + Array.IndexOf(fields, f);
-            string sql = "update " + typeof(T).Name + " set " + string.Join(", ", fields.Where(f => !keys.Contains(f.Name, StringComparer.OrdinalIgnoreCase)).Select(set)) +
+            string sql = "update " + table + " set " + string.Join(", ", fields.Where(f => !keys.Contains(f.Name, StringComparer.OrdinalIgnoreCase)).Select(set)) +
                 " where " + string.Join(" and ", fields.Where(f => keys.Contains(f.Name, StringComparer.OrdinalIgnoreCase)).Select(set));
             return Execute(sql, values) > 0;
         }
