@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Data.Resources.DAL;
-using RaldaZa.QD2013.Data.Utils.Collections;
 
 namespace RaldaZa.QD2013.Data.Entity
 {

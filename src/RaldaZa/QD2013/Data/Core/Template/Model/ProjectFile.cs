@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Data.Core.Template.Model
+{
+    using System;
+
+    [Serializable]
+    public class ProjectFile
+    {
+    }
+}

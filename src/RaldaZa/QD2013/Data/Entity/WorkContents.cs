@@ -1,0 +1,7 @@
+namespace RaldaZa.QD2013.Data.Entity
+{
+    [System.Serializable]
+    public class WorkContents
+    {
+    }
+}
