@@ -2,6 +2,7 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using QdAnalyze;
+using RaldaZa.QD2013.Data.Common;
 using RaldaZa.QD2013.Data.Common.Utils;
 using RaldaZa.QD2013.Data.Resources.ComposeResource;
 using RaldaZa.QD2013.Data.Resources.DAL;
@@ -43,6 +44,19 @@ namespace QD2013.Tests
             Assert.False(bll.ExistKey("DJSDCS_JJ"));
             Assert.True(bll.DeleteList(bll.GetModel("O'Brien").ID + ",999"));
             Assert.False(bll.ExistKey("O'Brien"));
+        }
+
+        [Fact]
+        public void ALibraryWithAPasswordDoesNotOpenAndSaysSo()
+        {
+            DbDalInfo.DbPath = NewDbFile();
+            PubDbConst.DefaultDbPasswd = "secret";
+            try
+            {
+                var e = Assert.Throws<InvalidOperationException>(() => new DBInfoBll());
+                Assert.Contains("password", e.Message);
+            }
+            finally { PubDbConst.DefaultDbPasswd = null; }
         }
 
         [Fact]
