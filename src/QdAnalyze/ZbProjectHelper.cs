@@ -27,5 +27,18 @@ namespace QdAnalyze
         /// different documents.
         /// </summary>
         public Document CurrentDocument { get; set; }
+
+        /// <summary>
+        /// Lets go of the analysis and the document it holds.
+        /// </summary>
+        public void Dispose()
+        {
+            if (!disposed)
+            {
+                analzeHelper = null;
+                document = null;
+                disposed = true;
+            }
+        }
     }
 }

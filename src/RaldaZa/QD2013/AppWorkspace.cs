@@ -277,9 +277,28 @@ namespace RaldaZa.QD2013
         public IDocumentWorkspace ActiveDocumentWorkspace
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return activeDocumentWorkspace; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set;
+            set { activeDocumentWorkspace = value as DocumentWorkspace; }
+        }
+
+        /// <summary>
+        /// The document of the active document workspace; null while none is active.
+        /// </summary>
+        public Document Document
+        {
+            get { return activeDocumentWorkspace == null ? null : activeDocumentWorkspace.Document; }
+        }
+
+        /// <summary>
+        /// Opens a document workspace for the document and makes it the active one.
+        /// </summary>
+        public DocumentWorkspace OpenDocumentWorkspace(Document document)
+        {
+            DocumentWorkspace workspace = new DocumentWorkspace { Document = document, AppWorkspace = this };
+            documentWorkspaces.Add(workspace);
+            ActiveDocumentWorkspace = workspace;
+            return workspace;
         }
 
         /// <summary>

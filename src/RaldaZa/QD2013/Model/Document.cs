@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
@@ -5,5 +7,17 @@ namespace RaldaZa.QD2013.Model
     /// </summary>
     public class Document
     {
+        /// <summary>
+        /// The bill items the document holds.
+        /// </summary>
+        public List<XmItem> XmItems { get; } = new List<XmItem>();
+
+        /// <summary>
+        /// The number of records the document holds.
+        /// </summary>
+        public int RecordCount
+        {
+            get { return XmItems.Count; }
+        }
     }
 }

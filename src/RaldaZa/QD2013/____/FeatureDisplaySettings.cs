@@ -28,6 +28,12 @@ namespace RaldaZa.QD2013.工作特征
 		private XmSelectionControl xmSelectionControl1;
 		private CheckBox chkShowTzOfAll;
 
+		public FeatureDisplaySettings()
+		{
+			chkShowTzOfAll = new CheckBox();
+			Controls.Add(chkShowTzOfAll);
+		}
+
 		/// <summary>
 		/// No backing field, so the value exists only once chkShowTzOfAll has been created.
 		/// </summary>

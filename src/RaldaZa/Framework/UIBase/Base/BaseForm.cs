@@ -62,7 +62,7 @@ namespace RaldaZa.Framework.UIBase.Base
         /// Each stack entry is a list of windows; the last form in the top list counts as the
         /// current modal window.
         /// </summary>
-        private static Stack<List<Form>> modalFormStack;
+        private static Stack<List<Form>> modalFormStack = new Stack<List<Form>>();
 
         private bool isModal;
 
@@ -78,5 +78,14 @@ namespace RaldaZa.Framework.UIBase.Base
         }
 
         private static Dictionary<Keys, Func<Keys, bool>> keyHandlers;
+
+        /// <summary>
+        /// Keeps the opacity asked for and shows the window with it.
+        /// </summary>
+        public void SetFormOpacity(double opacity)
+        {
+            formOpacity = opacity;
+            Opacity = opacity;
+        }
     }
 }

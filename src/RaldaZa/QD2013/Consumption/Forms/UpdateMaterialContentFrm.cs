@@ -35,6 +35,12 @@ namespace RaldaZa.QD2013.Consumption.Forms
 		private Document _document;
 		private string m_GfyCczl;
 
+		public UpdateMaterialContentFrm()
+		{
+			label1 = new System.Windows.Forms.Label();
+			Controls.Add(label1);
+		}
+
 		/// <summary>
 		/// Private wrapper over _document; a null is stored as given.
 		/// </summary>

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.WorkArea.DataInterface;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;

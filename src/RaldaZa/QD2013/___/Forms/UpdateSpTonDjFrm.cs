@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Jobs;
 
 namespace RaldaZa.QD2013.消耗量.Forms
 {
@@ -40,6 +39,12 @@ namespace RaldaZa.QD2013.消耗量.Forms
 		private System.Windows.Forms.Button btnClose;
 
 		private System.Windows.Forms.Button btnAccept;
+
+		public UpdateSpTonDjFrm()
+		{
+			xmSelectionControl1 = new XmSelectionControl();
+			Controls.Add(xmSelectionControl1);
+		}
 
 		/// <summary>
 		/// The setter stores the list and also pushes it to xmSelectionControl1, so setting it

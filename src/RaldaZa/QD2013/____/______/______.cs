@@ -1,10 +1,5 @@
-using RaldaZa.Common;
 
 using System.Windows.Forms;
-using RaldaZa.Model;
-using RaldaZa.QD2013.Calc;
-using RaldaZa.QD2013.Controler;
-using RaldaZa.QD2013.Util;
 
 
 namespace RaldaZa.QD2013.基础单价.右键菜单窗体

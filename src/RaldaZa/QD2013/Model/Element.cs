@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// An element of a project document.
+    /// </summary>
+    public class Element
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013
+{
+    /// <summary>
+    /// Chooses project items for a form.
+    /// </summary>
+    public class XmSelector
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.XtraTreeList;
+
+namespace RaldaZa.UIControl
+{
+    /// <summary>
+    /// The project's tree list.
+    /// </summary>
+    public class cxTreeList : TreeList
+    {
+    }
+}
