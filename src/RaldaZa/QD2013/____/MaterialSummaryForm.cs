@@ -269,7 +269,7 @@ namespace RaldaZa.QD2013.材料汇总
         /// </summary>
         public class ClHzWrapper
         {
-            public ClHzXmLy Value
+            public ClHzXmLy? Value
             {
                 set;
                 get;
@@ -333,6 +333,27 @@ namespace RaldaZa.QD2013.材料汇总
         /// Holds at most one item, so clicking another item replaces it.
         /// </summary>
         private ToolStripItem lastClickedItem;
+
+        /// <summary>
+        /// The order item; its text names the field the summary is sorted by.
+        /// </summary>
+        private ToolStripMenuItem toolStripMaterialOrder;
+
+        /// <summary>
+        /// The sort field the view starts with.
+        /// </summary>
+        private readonly string DefaultFiledName;
+
+        /// <summary>
+        /// The saved state of the view; null while none is kept.
+        /// </summary>
+        public object UIState { get; set; }
+
+        public MaterialSummaryForm()
+        {
+            toolStripMaterialOrder = new ToolStripMenuItem();
+            DefaultFiledName = toolStripMaterialOrder.Text;
+        }
 
         /// <summary>
         /// A guard flag that starts false.

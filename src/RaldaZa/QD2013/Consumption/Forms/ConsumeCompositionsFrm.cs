@@ -1,8 +1,4 @@
-using RaldaZa.QD2013.Common;
-using RaldaZa.QD2013.DataExtract;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Jobs;
-using RaldaZa.QD2013.Service.Clients.SqlServerGclApi;
 using RaldaZa.UIControl;
 
 using DevExpress.XtraEditors.Repository;
@@ -184,6 +180,12 @@ namespace RaldaZa.QD2013.Consumption.Forms
 		private TreeListColumn LblNID;
 
 		private ToolStripButton ts12;
+
+		public ConsumeCompositionsFrm()
+		{
+			tlMaterial = new cxTreeList();
+			Controls.Add(tlMaterial);
+		}
 
 		/// <summary>
 		/// Read-only alias of tlMaterial for callers working through a generic tree-list view; it
