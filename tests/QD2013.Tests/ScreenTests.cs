@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QdAnalyzeReport;
+using RaldaZa.Framework.UIBase.Base;
 using RaldaZa.QD2013;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.基础单价;
@@ -106,6 +107,27 @@ namespace QD2013.Tests
                 form.SelectElements = null;
                 Assert.Null(form.SelectElements);
                 Assert.Empty(control.Items);
+            }
+        }
+
+        [Fact]
+        public void OpacitySwitchNotifiesOnlyOnARealChangeWithNoModalWindowOpen()
+        {
+            int changes = 0;
+            EventHandler counter = delegate { changes++; };
+            BaseForm.EnableOpacityChanged += counter;
+            try
+            {
+                bool start = BaseForm.EnableOpacity;
+                BaseForm.EnableOpacity = !start;
+                BaseForm.EnableOpacity = !start;
+                BaseForm.EnableOpacity = start;
+                Assert.Equal(2, changes);
+                Assert.Null(BaseForm.CurrentModalForm);
+            }
+            finally
+            {
+                BaseForm.EnableOpacityChanged -= counter;
             }
         }
     }
