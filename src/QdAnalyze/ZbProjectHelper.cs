@@ -28,9 +28,17 @@ namespace QdAnalyze
         /// </summary>
         public Document CurrentDocument { get; set; }
 
+        /// <summary>
+        /// Lets go of the analysis and the document it holds.
+        /// </summary>
         public void Dispose()
         {
-            disposed = true;
+            if (!disposed)
+            {
+                analzeHelper = null;
+                document = null;
+                disposed = true;
+            }
         }
     }
 }

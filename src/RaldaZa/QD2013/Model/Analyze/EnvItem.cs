@@ -1,6 +1,9 @@
 namespace RaldaZa.QD2013.Model.Analyze
 {
-	public class EnvItem
-	{
-	}
+    /// <summary>
+    /// An environment item of the cost analysis configuration.
+    /// </summary>
+    public class EnvItem
+    {
+    }
 }

@@ -1,6 +1,9 @@
 namespace RaldaZa.QD2013.Model.Analyze
 {
-	public class GsRule
-	{
-	}
+    /// <summary>
+    /// A rule of the cost analysis configuration.
+    /// </summary>
+    public class GsRule
+    {
+    }
 }

@@ -1,6 +1,9 @@
 namespace RaldaZa.QD2013.Model.Analyze
 {
-	public class QdAnalzeHelper
-	{
-	}
+    /// <summary>
+    /// Runs a bill analysis.
+    /// </summary>
+    public class QdAnalzeHelper
+    {
+    }
 }

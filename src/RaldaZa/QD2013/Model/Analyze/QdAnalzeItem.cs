@@ -1,6 +1,9 @@
 namespace RaldaZa.QD2013.Model.Analyze
 {
-	public class QdAnalzeItem
-	{
-	}
+    /// <summary>
+    /// An item of a bill analysis.
+    /// </summary>
+    public class QdAnalzeItem
+    {
+    }
 }
