@@ -22,5 +22,13 @@ namespace RaldaZa.QD2013.Model
         /// 做撤销操作
         /// </summary>
         protected abstract void ReCall();
+
+        /// <summary>
+        /// 使用完毕后撤销
+        /// </summary>
+        public void Dispose()
+        {
+            ReCall();
+        }
     }
 }

@@ -24,5 +24,11 @@ namespace RaldaZa.QD2013.Model
             return m;
         }
         #endregion
+
+        GcCatalog IGcCatalogList.this[int index]
+        {
+            get { return this[index]; }
+            set { this[index] = (T)value; }
+        }
     }
 }

@@ -1,9 +1,12 @@
+using System;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
     /// A project document.
     /// </summary>
-    public class Document
+    [Serializable]
+    public class Document : GcDocument, IDocument
     {
     }
 }

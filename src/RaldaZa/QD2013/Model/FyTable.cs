@@ -1,9 +1,12 @@
+using System;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
     /// A table of fees.
     /// </summary>
-    public class FyTable
+    [Serializable]
+    public class FyTable : Element
     {
     }
 }

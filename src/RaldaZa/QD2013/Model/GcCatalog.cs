@@ -1,9 +1,12 @@
+using System;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
     /// A catalog of a project.
     /// </summary>
-    public class GcCatalog
+    [Serializable]
+    public class GcCatalog : GcBase
     {
     }
 }

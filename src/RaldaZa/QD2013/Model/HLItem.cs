@@ -1,9 +1,12 @@
+using System;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
     /// A content item of a ration.
     /// </summary>
-    public class HLItem
+    [Serializable]
+    public class HLItem : Element
     {
     }
 }

@@ -52,6 +52,39 @@ namespace RaldaZa.QD2013.Model
     {
         protected readonly IEnumerable<T> Collector;
         protected readonly Element Element;
+
+        public void Dispose()
+        {
+            Clear();
+        }
+
+        /// <summary>
+        /// Calls func on each element; with isDeep also on the elements each one lists.
+        /// </summary>
+        public void ForEachElements(Action<Element> func, bool isDeep)
+        {
+            foreach (T item in this)
+                ForEach(item, func, isDeep);
+        }
+
+        private static void ForEach(Element element, Action<Element> func, bool isDeep)
+        {
+            func(element);
+            IEnumerable children = element as IEnumerable;
+            if (!isDeep || children == null)
+                return;
+            foreach (object child in children)
+            {
+                Element e = child as Element;
+                if (e != null)
+                    ForEach(e, func, isDeep);
+            }
+        }
+
+        public FilteredElementCollector<Element> WherePasses(ElementFilter filter, bool isDeep)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     public class ElementFilter<T> : ElementFilter where T : Element
@@ -202,6 +235,11 @@ namespace RaldaZa.QD2013.Model
     {
         private readonly IElementList _elements;
         private int _count;
+
+        public bool HasChanged()
+        {
+            return _elements.Count != _count;
+        }
     }
 }
 #endregion
@@ -231,6 +269,27 @@ namespace RaldaZa.QD2013.Model
     public class ElementDataMemento : ElementMemento
     {
         private MemoryStream _memoryStream;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            _memoryStream = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(_memoryStream, element);
+        }
+
+        public override void UndoIt()
+        {
+            _memoryStream.Position = 0;
+            object saved = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(_memoryStream);
+            for (Type t = element.GetType(); t != null; t = t.BaseType)
+            {
+                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    if (!f.IsNotSerialized)
+                        f.SetValue(element, f.GetValue(saved));
+                }
+            }
+        }
     }
 
     [Serializable]
@@ -238,6 +297,18 @@ namespace RaldaZa.QD2013.Model
     {
         private int _index;
         private IElementList _elements;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            _elements = (IElementList)element.CurrentParent;
+            _index = _elements.IndexOf(element);
+        }
+
+        public override void UndoIt()
+        {
+            _elements.Insert(_index, element);
+        }
     }
 
     [Serializable]
@@ -245,6 +316,20 @@ namespace RaldaZa.QD2013.Model
     {
         private List<PropValuePair> _propValues;
         private IEnumerable<string> _propNames;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            _propValues = new List<PropValuePair>();
+            foreach (string name in _propNames)
+                _propValues.Add(new PropValuePair(name, element.GetType().GetProperty(name).GetValue(element, null)));
+        }
+
+        public override void UndoIt()
+        {
+            foreach (PropValuePair pair in _propValues)
+                element.GetType().GetProperty(pair.Name).SetValue(element, pair.Value, null);
+        }
     }
 
     [Serializable]
@@ -252,24 +337,74 @@ namespace RaldaZa.QD2013.Model
     {
         private object _propValue;
         private string _propName;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            _propValue = element.GetType().GetProperty(_propName).GetValue(element, null);
+        }
+
+        public override void UndoIt()
+        {
+            element.GetType().GetProperty(_propName).SetValue(element, _propValue, null);
+        }
     }
 
     [Serializable]
     public class ElementPostionMemento : ElementMemento
     {
         private int _index;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            _index = ((IElementList)element.CurrentParent).IndexOf(element);
+        }
+
+        public override void UndoIt()
+        {
+            IElementList list = (IElementList)element.CurrentParent;
+            list.Remove(element);
+            list.Insert(_index, element);
+        }
     }
 
     [Serializable]
     public class ElementPropsMemento : ElementMemento
     {
         private Dictionary<string, object> _propValues;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            foreach (string name in new List<string>(_propValues.Keys))
+                _propValues[name] = element.GetType().GetProperty(name).GetValue(element, null);
+        }
+
+        public override void UndoIt()
+        {
+            foreach (KeyValuePair<string, object> pair in _propValues)
+                element.GetType().GetProperty(pair.Key).SetValue(element, pair.Value, null);
+        }
     }
 
     [Serializable]
     public class ElementPropsMemento2 : ElementMemento
     {
         private Dictionary<string, object> _propValues;
+
+        public override void Store(Element element)
+        {
+            this.element = element;
+            foreach (string name in new List<string>(_propValues.Keys))
+                _propValues[name] = element.GetType().GetProperty(name).GetValue(element, null);
+        }
+
+        public override void UndoIt()
+        {
+            foreach (KeyValuePair<string, object> pair in _propValues)
+                element.GetType().GetProperty(pair.Key).SetValue(element, pair.Value, null);
+        }
     }
 
 
@@ -278,6 +413,12 @@ namespace RaldaZa.QD2013.Model
     {
         private Element _element;
         private Dictionary<string, object> _propValues;
+
+        public void Dispose()
+        {
+            _element = null;
+            _propValues = null;
+        }
     }
 
     
@@ -452,6 +593,22 @@ namespace RaldaZa.QD2013.Model
     {
         private Dictionary<string, object> _cacheValues;
         private IDictionary<string, object> _kvs;
+
+        public bool FindValue(string name, out Object value)
+        {
+            if (_cacheValues != null && _cacheValues.TryGetValue(name, out value))
+                return true;
+            if (_kvs != null && _kvs.TryGetValue(name, out value))
+                return true;
+            value = null;
+            return false;
+        }
+
+        public void Dispose()
+        {
+            _cacheValues = null;
+            _kvs = null;
+        }
     }
 
     /// <summary>
@@ -463,6 +620,16 @@ namespace RaldaZa.QD2013.Model
     public class GcCatalog<T> : GcCatalog, IEnumerable<T> where T : GcCatalog, new()
     {
         private CatalogList<T> _catalogs;
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return _catalogs.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 }
 #endregion
@@ -475,6 +642,12 @@ namespace RaldaZa.QD2013.Model
     {
         private _Clsx _cLsx;
         private _Fxxmgs _fXxMgs;
+
+        public void Dispose()
+        {
+            _cLsx = null;
+            _fXxMgs = null;
+        }
 
         /// <summary>
         /// Subclasses supply the sort value for each item through CalcSortValue.
@@ -498,6 +671,10 @@ namespace RaldaZa.QD2013.Model
 
         internal class DefaultNumberSorter : NumberSortBase
         {
+            internal override int CalcSortValue(ClItem item)
+            {
+                throw new NotSupportedException();
+            }
         }
     }
 }
@@ -515,6 +692,11 @@ namespace RaldaZa.QD2013.Model
     public class GcDzInfoImport : IDisposable
     {
         private Document _document;
+
+        public void Dispose()
+        {
+            _document = null;
+        }
     }
 }
 
@@ -529,6 +711,18 @@ namespace RaldaZa.QD2013.Model
         private string _name;
         private string _value;
         private string _label;
+
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        public string Value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
     }
 
 
@@ -538,6 +732,30 @@ namespace RaldaZa.QD2013.Model
     [Serializable]
     public class GcKeyValueList<T> : ElementList<T>, IGcKeyValueList where T : GcKeyValue, new ()
     {
+        private T Find(string name)
+        {
+            return (T)FindElement(e => ((T)e).Name == name);
+        }
+
+        public bool GetValueAs<TValue>(string name, out TValue newvalue)
+        {
+            T item = Find(name);
+            newvalue = item == null ? default(TValue) : (TValue)Convert.ChangeType(item.Value, typeof(TValue));
+            return item != null;
+        }
+
+        public TValue GetValueAs<TValue>(string name, TValue defValue)
+        {
+            TValue value;
+            return GetValueAs(name, out value) ? value : defValue;
+        }
+
+        public void SetValueAs<TValue>(string name, TValue value)
+        {
+            T item = Find(name) ?? AddItem<T>();
+            item.Name = name;
+            item.Value = Convert.ToString(value);
+        }
     }
 
     public class GcKvCacheHelper
@@ -660,6 +878,11 @@ namespace RaldaZa.QD2013.Model
     {
         private HLItem _item;
         internal readonly HlHsExpList ExpList;
+
+        public void Dispose()
+        {
+            _item = null;
+        }
     }
 
     public class HsAddDeLinkOpr : HsBaseDeItemOpr
@@ -681,6 +904,11 @@ namespace RaldaZa.QD2013.Model
     public class HsExpHelper : IDisposable
     {
         internal HlHsExpList ExpList;
+
+        public void Dispose()
+        {
+            ExpList = null;
+        }
     }
 
     public class HsOpr
@@ -1223,6 +1451,45 @@ namespace RaldaZa.QD2013.Model
         internal string Value;
         private KvMatchKind _kind;
         private string _name;
+
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        public KvMatchKind Kind
+        {
+            get { return _kind; }
+        }
+
+        public string DefaultValue()
+        {
+            return Value;
+        }
+
+        /// <summary>
+        /// Compares value with Value as _kind says; the ordering kinds compare them as numbers.
+        /// </summary>
+        public bool IsMatch(string value)
+        {
+            switch (_kind)
+            {
+                case KvMatchKind.Equation:
+                    return value == Value;
+                case KvMatchKind.UnEquation:
+                    return value != Value;
+                case KvMatchKind.Greater:
+                    return double.Parse(value) > double.Parse(Value);
+                case KvMatchKind.Less:
+                    return double.Parse(value) < double.Parse(Value);
+                case KvMatchKind.GreaterOrEq:
+                    return double.Parse(value) >= double.Parse(Value);
+                case KvMatchKind.LessOrEq:
+                    return double.Parse(value) <= double.Parse(Value);
+            }
+            return true;
+        }
     }
 
     public enum KvMatchKind

@@ -1,9 +1,12 @@
+using System;
+
 namespace RaldaZa.QD2013.Model
 {
     /// <summary>
     /// A bill item of a project.
     /// </summary>
-    public class XmItem
+    [Serializable]
+    public class XmItem : GcBase
     {
     }
 }

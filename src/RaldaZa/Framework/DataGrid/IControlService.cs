@@ -1,0 +1,9 @@
+namespace RaldaZa.Framework.DataGrid
+{
+    /// <summary>
+    /// The service of a grid control.
+    /// </summary>
+    public interface IControlService
+    {
+    }
+}

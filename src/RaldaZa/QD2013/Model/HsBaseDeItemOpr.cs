@@ -1,0 +1,8 @@
+using System;
+
+namespace RaldaZa.QD2013.Model
+{
+    public class HsBaseDeItemOpr : HsOpr
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// A project document.
+    /// </summary>
+    public interface IDocument
+    {
+    }
+}
