@@ -1,7 +1,4 @@
 namespace RaldaZa.QD2013.Model {
-    using RaldaZa.Bll;
-    using RaldaZa.DataEngine.Services;
-    using RaldaZa.Model;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -22,6 +19,15 @@ namespace RaldaZa.QD2013.Model {
         private string _FieldName;
         private ElementList<AccuracyRule> _Rules;
 
+        public ElementList<AccuracyRule> Rules {
+            get {
+                if (this._Rules == null) {
+                    this._Rules = new ElementList<AccuracyRule>();
+                }
+                return this._Rules;
+            }
+        }
+
         [XmlIgnore]
         public Dictionary<string, AccuracyRule> AcheRules {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -33,8 +39,8 @@ namespace RaldaZa.QD2013.Model {
                 // assignment overwrites the earlier one.
                 this._AcheRules = new Dictionary<string, AccuracyRule>();
                 foreach (AccuracyRule rule in this.Rules) {
-                    foreach (string field in rule.Fields) {
-                        this._AcheRules[field] = rule;
+                    foreach (string @field in rule.Fields) {
+                        this._AcheRules[@field] = rule;
                     }
                 }
                 return this._AcheRules;

@@ -20,6 +20,15 @@ namespace RaldaZa.QD2013.Model
         private ElementList<AccuracyRule> mRules;
 
         /// <summary>
+        /// 规则适用的字段
+        /// </summary>
+        private List<string> _fields = new List<string>();
+        public List<string> Fields
+        {
+            get { return _fields; }
+        }
+
+        /// <summary>
         /// Left out of serialization, so after deserializing this map is null and mLoaded is false.
         /// </summary>
         [NonSerialized]

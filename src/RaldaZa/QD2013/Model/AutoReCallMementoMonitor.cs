@@ -38,5 +38,45 @@ namespace RaldaZa.QD2013.Model
       }
     }
     private List<IMemento> mementoes;
+
+    public void Notify(Func<IMemento> func)
+    {
+      mementoes.Add(func());
+    }
+
+    public void Notify(Func<IEnumerable<IMemento>> func)
+    {
+      mementoes.AddRange(func());
+    }
+
+    /// <summary>
+    /// 撤销最后一个恢复点
+    /// </summary>
+    public void UnDoLast()
+    {
+      if (mementoes.Count == 0)
+        return;
+      IMemento memento = mementoes[mementoes.Count - 1];
+      mementoes.RemoveAt(mementoes.Count - 1);
+      memento.UndoIt();
+      memento.Dispose();
+    }
+
+    /// <summary>
+    /// 从后往前撤销全部恢复点
+    /// </summary>
+    public void UnDoList()
+    {
+      while (mementoes.Count > 0)
+        UnDoLast();
+    }
+
+    /// <summary>
+    /// 使用完毕后还原到生成记录点时的状态
+    /// </summary>
+    public void Dispose()
+    {
+      UnDoList();
+    }
   }
 }

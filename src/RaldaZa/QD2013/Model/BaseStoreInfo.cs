@@ -51,6 +51,26 @@ namespace RaldaZa.QD2013.Model
             return storeInfo;
         }
 
+        public virtual void Push()
+        {
+            throw new NotSupportedException();
+        }
+
+        public virtual void Pop()
+        {
+            throw new NotSupportedException();
+        }
+
+        public virtual void Clear()
+        {
+            throw new NotSupportedException();
+        }
+
+        public virtual void AssignValue(IBaseStoreInfo info)
+        {
+            StoreType = info.StoreType;
+        }
+
         StoreElementType IBaseStoreInfo.StoreType
         {
             get { return StoreType; }

@@ -16,6 +16,11 @@ namespace RaldaZa.QD2013.Model
         /// </summary>
         private ElementList<DePubHsLog> dwzhylyxx;
 
+        public DeHs(GcBase current)
+        {
+            CurrentParent = current;
+        }
+
         internal static DeHs ParseXml(RaldaZa.QD2013.Model.GcBase current, System.Xml.XmlNode xmlNode, PurposeEnum purpose, ref object child)
         {
             string ownerId = xmlNode.ReadInnerText("OwnerId");

@@ -8,6 +8,11 @@ namespace RaldaZa.QD2013.Model
     public partial class ElementClassFilter : ElementQuickFilter
     {
         private readonly Type mClasstype;
+
+        public ElementClassFilter(Type type)
+        {
+            mClasstype = type;
+        }
         /// <summary>
         /// Service is set after construction, so the constructor runs without it.
         /// </summary>

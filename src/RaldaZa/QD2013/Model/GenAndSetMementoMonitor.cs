@@ -26,5 +26,44 @@ namespace RaldaZa.QD2013.Model
       [MethodImpl(MethodImplOptions.NoInlining)]
       get { return this; }
     }
+
+    public void Notify(Func<IMemento> func)
+    {
+      this.Add(func());
+    }
+
+    public void Notify(Func<IEnumerable<IMemento>> func)
+    {
+      this.AddRange(func());
+    }
+
+    /// <summary>
+    /// 撤销最后一个恢复点
+    /// </summary>
+    public void UnDoLast()
+    {
+      if (this.Count == 0)
+        return;
+      IMemento memento = this[this.Count - 1];
+      this.RemoveAt(this.Count - 1);
+      memento.UndoIt();
+      memento.Dispose();
+    }
+
+    /// <summary>
+    /// 从后往前撤销全部恢复点
+    /// </summary>
+    public void UnDoList()
+    {
+      while (this.Count > 0)
+        UnDoLast();
+    }
+
+    public void Dispose()
+    {
+      foreach (IMemento memento in this)
+        memento.Dispose();
+      Clear();
+    }
   }
 }

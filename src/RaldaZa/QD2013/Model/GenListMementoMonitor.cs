@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -20,6 +21,32 @@ namespace RaldaZa.QD2013.Model
       }
     }
     private List<IMemento> mementoes;
+
+    private List<IMemento> List
+    {
+      get { return mementoes ?? (mementoes = new List<IMemento>()); }
+    }
+
+    public void Notify(Func<IMemento> func)
+    {
+      List.Add(func());
+    }
+
+    public void Notify(Func<IEnumerable<IMemento>> func)
+    {
+      List.AddRange(func());
+    }
+
+    /// <summary>
+    /// 不执行恢复的处理
+    /// </summary>
+    public void UnDoLast()
+    {
+    }
+
+    public void UnDoList()
+    {
+    }
     /// <summary>
     /// Shared static instance that all callers reach.
     /// </summary>

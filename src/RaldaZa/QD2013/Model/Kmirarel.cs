@@ -1091,6 +1091,7 @@ namespace RaldaZa.QD2013.Model
         void Pop();
         void Clear();
         void AssignValue(IBaseStoreInfo info);
+        StoreElementType StoreType { get; set; }
     }
 
     public interface IBasseClInfo

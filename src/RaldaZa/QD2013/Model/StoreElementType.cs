@@ -14,6 +14,15 @@ namespace RaldaZa.QD2013.Model
 		/// Explicit 4 leaves 3 unused; stored values depend on these numbers staying fixed.
 		/// </summary>
 		[Description("控制价")]
-		Kzj = 4
+		Kzj = 4,
+		Tzje,
+		LxqRate,
+		PubCsh,
+		RgqRate,
+		Rjdce,
+		Xmgr,
+		Xmphj,
+		Xpjxq,
+		Ysde
 	}
 }

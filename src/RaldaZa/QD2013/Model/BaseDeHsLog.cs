@@ -1,0 +1,9 @@
+using System;
+
+namespace RaldaZa.QD2013.Model
+{
+    [Serializable]
+    public class BaseDeHsLog : Element
+    {
+    }
+}

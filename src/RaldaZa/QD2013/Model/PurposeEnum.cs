@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// What an object is read for.
+    /// </summary>
+    public enum PurposeEnum
+    {
+    }
+}
