@@ -9,6 +9,25 @@ namespace RaldaZa.QD2013.Model
     public sealed class BandNode
     {
         /// <summary>
+        /// A new node is a root: its own parent, with no children
+        /// </summary>
+        public BandNode()
+        {
+            Parent = this;
+            _Children = new BandNodeList();
+        }
+
+        /// <summary>
+        /// Puts child under this node, after its other children
+        /// </summary>
+        public void AddChild(BandNode child)
+        {
+            child.Parent = this;
+            child._Siblings = _Children;
+            _Children.Add(child);
+        }
+
+        /// <summary>
         /// The element value used by this band node
         /// </summary>
         public Element Value
@@ -80,7 +99,7 @@ namespace RaldaZa.QD2013.Model
                 // This walk needs Parent to be set on this node and on every ancestor, and the
                 // chain must end at a self-parented node. Otherwise it dereferences null or never
                 // stops.
-                BandNode n = this.Parent;
+                BandNode n = this;
                 while (n != n.Parent)
                 {
                     d++;
