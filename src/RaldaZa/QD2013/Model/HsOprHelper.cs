@@ -1,5 +1,4 @@
 namespace RaldaZa.QD2013.Model {
-    using RaldaZa.Service;
     using System;
     using System.Runtime.CompilerServices;
 
@@ -13,6 +12,10 @@ namespace RaldaZa.QD2013.Model {
                 // check here.
                 return this.Oprs.Count;
             }
+        }
+
+        public void Dispose() {
+            this.Oprs = null;
         }
     }
 }

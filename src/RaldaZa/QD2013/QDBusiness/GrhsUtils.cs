@@ -1,5 +1,3 @@
-using RaldaZa.Grhs;
-using RaldaZa.UserModel;
 using System.Collections.Generic;
 
 namespace RaldaZa.QD2013.QDBusiness

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.QDBusiness
+{
+    /// <summary>
+    /// A configuration read from its file.
+    /// </summary>
+    public abstract class ConfigBase
+    {
+    }
+}
