@@ -1,6 +1,5 @@
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
-using RaldaZa.QD2013.Model.项目实体;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -38,5 +37,14 @@ namespace RaldaZa.QD2013.Model
     }
 
     internal static DocumentHelpers Instance;
+
+    public void Dispose()
+    {
+      this.document = null;
+      this.cljgHelper = null;
+      this.deHsBmHelper = null;
+      this.printHelper = null;
+      this.qfLbHelper = null;
+    }
   }
 }

@@ -1,17 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
-using RaldaZa.Framework.Encryption;
-using RaldaZa.Framework.Task;
-using RaldaZa.QD2013.Model.View;
-using RaldaZa.QD2013.Plug.Define;
 using RaldaZa.QD2013.QDCommon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace RaldaZa.QD2013.Model
