@@ -8,6 +8,7 @@ using RaldaZa.Framework.DataGrid;
 using RaldaZa.QD2013.Base;
 using RaldaZa.QD2013.Interface;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.自动调价;
 using Xunit;
 
 namespace QD2013.Tests
@@ -244,6 +245,18 @@ namespace QD2013.Tests
             auto.Dispose();
             Assert.Empty(auto.Mementoes);
             Assert.Equal(0, list.IndexOf(item));
+        }
+    
+
+        [Fact]
+        public void HelperGettersReadWhatTheyStandFor()
+        {
+            VMAdjustObject adjust = new VMAdjustObject { BH = "010101001", HJ = 1.05 };
+            Assert.Equal("010101001", adjust.Code);
+            Assert.Equal(1.05, adjust.Factor);
+
+            HsOprHelper helper = new HsOprHelper { Oprs = new HsOprList { new HsOpr(), new HsWzgOpr() } };
+            Assert.Equal(2, helper.OprCount);
         }
     }
 }
