@@ -1,7 +1,6 @@
 using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.CompilerServices;
-using RaldaZa.Framework.Common.Collections;
 
 namespace RaldaZa.Framework.Common
 {

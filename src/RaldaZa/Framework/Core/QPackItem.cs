@@ -1,6 +1,5 @@
 namespace RaldaZa.Framework.Core
 {
-    using RaldaZa.Framework.Core.Encryption;
     using System;
     using System.IO;
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using RaldaZa.Framework.Core.Serialization;
-using RaldaZa.Framework.Service;
 
 namespace RaldaZa.Framework.GcFindEngine
 {

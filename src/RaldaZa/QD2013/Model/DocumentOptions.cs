@@ -1,4 +1,3 @@
-using RaldaZa.Framework.Controls.Class;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Utils;
 using RaldaZa.QD2013.Model;

@@ -1,5 +1,4 @@
 using RaldaZa.Framework.Common;
-using RaldaZa.QD2013.Plug.Expansions;
 
 namespace RaldaZa.QD2013.Plug
 {

@@ -1,6 +1,5 @@
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类.ClHz;
-using RaldaZa.QD2013.PrjCalc.IWorkHandler;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

@@ -1,11 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Rcl;
 using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc

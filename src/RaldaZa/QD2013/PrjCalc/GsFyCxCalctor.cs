@@ -1,12 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Serialization;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.ClFactory;
-using RaldaZa.QD2013.QDCommon.Rcl;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc

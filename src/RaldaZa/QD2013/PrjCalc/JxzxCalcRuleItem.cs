@@ -1,7 +1,5 @@
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
-using RaldaZa.QD2013.Plug.Rcl;
-using RaldaZa.QD2013.Property;
 using RaldaZa.QD2013.QDCommon;
 using DevExpress.Utils;
 

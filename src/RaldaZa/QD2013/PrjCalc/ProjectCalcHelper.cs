@@ -1,14 +1,7 @@
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.Model.工具类.ClHz;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Analyze;
-using RaldaZa.QD2013.QDCommon.ClFactory;
-using RaldaZa.QD2013.QDCommon.ClFactory.Qd;
-using RaldaZa.QD2013.QDCommon.Database;
-using RaldaZa.QD2013.QDCommon.Rcl;
 using RaldaZa.QD2013.QDCommon.Utils;
 using DevExpress.Utils;
 

@@ -1,18 +1,10 @@
 using System;
 using RaldaZa.QD2013.Model;
 using RaldaZa.Framework.Core;
-using RaldaZa.QD2013.PrjCalc.CalcService;
 using System.Windows.Forms;
-using RaldaZa.QD2013.PrjBusiness;
-using RaldaZa.QD2013.PrjReport;
 using RaldaZa.QD2013.Report;
 using RaldaZa.QD2013.QDBusiness;
-using RaldaZa.QD2013.QDReport;
-using RaldaZa.Framework.Core.Rule;
 using System.Xml.Serialization;
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.QD2013.PrjCalc.Model;
-using RaldaZa.QD2013.PrjCalctor;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.Framework.Core.XpressionEngine;
 using RaldaZa.QD2013.QDCommon;
 
 namespace RaldaZa.QD2013.PrjCalc

@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.QDBusiness.Cache;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -1,6 +1,5 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDReportBusiness.Print.WfAdapter;
 using RaldaZa.QD2013.Model;
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Cache;
-using RaldaZa.QD2013.QDBusiness.ShareQd;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

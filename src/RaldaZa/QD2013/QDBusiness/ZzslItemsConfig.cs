@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Cache;
 using DevExpress.XtraGrid.Columns;
 using TemplateEngine.Docx;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Common.SystemLayer;
 
 namespace RaldaZa.Framework.Common.Threading
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Common.SystemLayer;
 
 namespace RaldaZa.Framework.Common.Threading
 {

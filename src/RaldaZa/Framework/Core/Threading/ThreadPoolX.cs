@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using RaldaZa.Framework.Core.Entity;
 
 namespace RaldaZa.Framework.Core.Threading
 {

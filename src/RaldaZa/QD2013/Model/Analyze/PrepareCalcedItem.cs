@@ -1,6 +1,4 @@
-using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Model.Analyze;
-using RaldaZa.QD2013.QDCommon.Analyze;
 
 namespace RaldaZa.QD2013.Model.Analyze
 {

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Analyze;
-using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
 using DevExpress.Utils;
 

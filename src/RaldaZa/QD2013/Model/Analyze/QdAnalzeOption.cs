@@ -1,5 +1,4 @@
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Plug;
 using RaldaZa.QD2013.QDCommon;
 

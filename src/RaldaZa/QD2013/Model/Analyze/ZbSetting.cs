@@ -1,7 +1,5 @@
-using QD.Model;
 using System.Windows.Forms;
 using RaldaZa.QD2013;
-using RaldaZa.QD2013.ShareBll;
 using System.Runtime.CompilerServices;
 
 namespace RaldaZa.QD2013.Model.Analyze

@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.Model.工具类.辅助定额指引;
 
 namespace RaldaZa.QD2013.Model.DataCenter
 {

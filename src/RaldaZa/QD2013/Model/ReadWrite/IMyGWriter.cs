@@ -1,4 +1,3 @@
-using RaldaZa.Framework.Core.Security;
 
 namespace RaldaZa.QD2013.Model.ReadWrite
 {

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.Model.Utils;
 using RaldaZa.QD2013.Plug;
-using RaldaZa.QD2013.Plug.Define;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.TaskQueuePro;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.Model.Utils

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Windows.Forms;
-using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.Model.ReCall;
 using RaldaZa.QD2013.QDCommon.Utils;

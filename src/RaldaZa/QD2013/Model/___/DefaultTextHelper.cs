@@ -1,7 +1,6 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Utils.Tab;
 
 namespace RaldaZa.QD2013.Model.工具类
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RaldaZa.QD2013.QDCommon.Utils.Tab;
 using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.Model.工具类

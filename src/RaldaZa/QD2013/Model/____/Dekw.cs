@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.XpressionEngine;
 using RaldaZa.Framework.Serialization;
 using DevExpress.XtraTreeList.Nodes;
 

@@ -1,6 +1,4 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDReportBusiness.Print;
-using RaldaZa.QD2013.QDReportBusiness.Print.WfAdapter;
 
 namespace RaldaZa.QD2013.QDBusiness.Utils
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Cache;
 
 namespace RaldaZa.QD2013.QDBusiness.Utils
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using RaldaZa.Framework.Core.Http;
-using RaldaZa.Framework.Core.Http.Authenticators;
-using RaldaZa.Framework.Core.Http.Helper;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Cache;
-using QbNet.Extension.ApfBusiness;
 
 namespace RaldaZa.QD2013.QDBusiness.Utils
 {

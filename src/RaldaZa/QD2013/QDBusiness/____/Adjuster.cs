@@ -1,4 +1,3 @@
-using RaldaZa.Model;
 using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.QDBusiness.自动调价

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RaldaZa.Framework.Controls;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.文件调整.Derived_WjtzXm;
 using RaldaZa.QD2013.QDCommon;

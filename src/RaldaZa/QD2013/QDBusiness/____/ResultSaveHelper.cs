@@ -1,5 +1,3 @@
-using RaldaZa.Framework.Controls;
-using RaldaZa.Model;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
 

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Controls;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.Utils;
-using RaldaZa.Model;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.QDBusiness.文件类型转换

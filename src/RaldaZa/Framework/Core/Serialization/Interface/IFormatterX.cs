@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
-using RaldaZa.Framework.Core.Log;
 
 namespace RaldaZa.Framework.Core.Serialization.Interface
 {
