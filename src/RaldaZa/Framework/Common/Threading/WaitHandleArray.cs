@@ -1,0 +1,6 @@
+namespace RaldaZa.Framework.Common.Threading
+{
+    public class WaitHandleArray
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaldaZa.Framework.GcFindEngine
+{
+    public class FileNode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RaldaZa.QD2013.Model.项目
+{
+    [System.Serializable]
+    public class ExpLine : Element
+    {
+    }
+}

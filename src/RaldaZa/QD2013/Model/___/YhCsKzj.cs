@@ -1,0 +1,7 @@
+namespace RaldaZa.QD2013.Model.控制价
+{
+    [System.Serializable]
+    public class YhCsKzj : Element
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace RaldaZa.QD2013.Model.基础单价
+{
+    [System.Serializable]
+    public class CLDJ : Element
+    {
+    }
+}

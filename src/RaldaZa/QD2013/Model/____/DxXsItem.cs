@@ -1,0 +1,7 @@
+namespace RaldaZa.QD2013.Model.地形系数
+{
+    [System.Serializable]
+    public class DxXsItem : Element
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.QDBusiness.文件调整
+{
+    public class CsXmWjtzXmCfgItem
+    {
+    }
+}
