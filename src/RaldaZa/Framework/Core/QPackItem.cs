@@ -15,5 +15,11 @@ namespace RaldaZa.Framework.Core
         /// disposed.
         /// </summary>
         public Stream Stream { get; set; }
+
+        public void Dispose()
+        {
+            if (Stream != null)
+                Stream.Dispose();
+        }
     }
 }

@@ -53,6 +53,15 @@ namespace RaldaZa.Framework.Serialization
 		/// </summary>
 		public partial class ReferenceEqualityComparer : EqualityComparer<object>
 		{
+			public override bool Equals(object x, object y)
+			{
+				return ReferenceEquals(x, y);
+			}
+
+			public override int GetHashCode(object obj)
+			{
+				return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
+			}
 		}
 	}
 }

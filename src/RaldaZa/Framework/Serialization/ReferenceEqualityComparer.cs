@@ -8,5 +8,14 @@ namespace RaldaZa.Framework.Serialization
     /// </summary>
     public partial class ReferenceEqualityComparer : EqualityComparer<object>
     {
+        public override bool Equals(object x, object y)
+        {
+            return ReferenceEquals(x, y);
+        }
+
+        public override int GetHashCode(object obj)
+        {
+            return RuntimeHelpers.GetHashCode(obj);
+        }
     }
 }

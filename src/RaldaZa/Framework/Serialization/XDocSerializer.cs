@@ -27,6 +27,12 @@ namespace RaldaZa.Framework.Serialization
 		/// </summary>
 		private HashSet<object> visited;
 
+		public void Dispose()
+		{
+			root = null;
+			visited = null;
+		}
+
 		/// <summary>
 		/// State for one level of serialization: the object, its owner, and its members by name.
 		/// </summary>

@@ -32,6 +32,11 @@ namespace RaldaZa.Framework.Common.Threading
             /// </summary>
             private object parent;
             private int index;
+
+            public void Dispose()
+            {
+                parent = null;
+            }
         }
     }
 }

@@ -18,5 +18,10 @@ namespace RaldaZa.QD2013.Model.工具类.ClHz
 		private bool isDescending;
 
 		private bool isNatural;
+
+		public override int Compare(ClHzItem x, ClHzItem y)
+		{
+			throw new System.NotSupportedException();
+		}
 	}
 }
