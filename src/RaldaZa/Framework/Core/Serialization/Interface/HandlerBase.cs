@@ -18,6 +18,26 @@ namespace RaldaZa.Framework.Core.Serialization.Interface
         /// </summary>
         private int iPriority;
 
+        public THost Host
+        {
+            get { return _Host; }
+            set { _Host = value; }
+        }
+
+        public int Priority
+        {
+            get { return iPriority; }
+            set { iPriority = value; }
+        }
+
+        /// <summary>
+        /// Orders handlers by priority.
+        /// </summary>
+        public int CompareTo(IHandler<THost> other)
+        {
+            return Priority.CompareTo(other.Priority);
+        }
+
         #region 抽象方法
 
         /// <summary>

@@ -1,6 +1,6 @@
 namespace RaldaZa.Framework.Core.Serialization.Xml
 {
-    public interface IXmlHandler
+    public interface IXmlHandler : RaldaZa.Framework.Core.Serialization.Interface.IHandler<IXml>
     {
     }
 }

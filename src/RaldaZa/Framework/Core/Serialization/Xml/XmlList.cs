@@ -1,3 +1,4 @@
+using System;
 using RaldaZa.Framework.Core.Serialization.Interface;
 
 namespace RaldaZa.Framework.Core.Serialization.Xml
@@ -7,5 +8,15 @@ namespace RaldaZa.Framework.Core.Serialization.Xml
     /// </summary>
     public partial class XmlList : XmlHandlerBase
     {
+        public override bool Write(object value, Type type)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override bool TryRead(Type type, ref object value)
+        {
+            throw new NotSupportedException();
+        }
+
     }
 }
