@@ -5,5 +5,9 @@ namespace RaldaZa.Framework.GcFindEngine
 {
     public partial class Qd08FileType : BaseJjFileType
     {
+        public override GcResult Load(System.IO.Stream input)
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

@@ -15,5 +15,35 @@ namespace RaldaZa.QD2013.PrjCalc
 		/// Readonly, so it is fixed when the helper is built.
 		/// </summary>
 		private readonly HlTotalRuleTable hlTotalRuleTable;
+
+		public void Calc(object element, CalcParams calcParams)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		public void CalcHLxOfBcphj(HLItem hlItem)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		public void ReLoadHltotalRuleFile()
+		{
+			throw new System.NotSupportedException();
+		}
+
+		public void DoCalcGsFyCx(Document doc, bool isFillBl = true)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		public void DoCalcSQData(object element)
+		{
+			throw new System.NotSupportedException();
+		}
+
+		public FyTable CalcZhdjByXmItem(XmItem xmItem)
+		{
+			throw new System.NotSupportedException();
+		}
 	}
 }

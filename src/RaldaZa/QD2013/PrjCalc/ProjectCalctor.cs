@@ -64,5 +64,11 @@ namespace RaldaZa.QD2013.PrjCalc
         /// Static, so one calculator instance is shared by every caller in the process.
         /// </summary>
         static ProjectCalctor _instance;
+    
+        public void Dispose()
+        {
+            _document = null;
+            _calcDocument = null;
+        }
     }
 }

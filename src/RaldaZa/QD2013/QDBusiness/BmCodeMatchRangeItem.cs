@@ -7,5 +7,10 @@ namespace RaldaZa.QD2013.QDBusiness
         /// </summary>
         private readonly string begin;
         private readonly string end;
+
+        public override bool IsMatch(string str)
+        {
+            return string.CompareOrdinal(str, begin) >= 0 && string.CompareOrdinal(str, end) <= 0;
+        }
     }
 }

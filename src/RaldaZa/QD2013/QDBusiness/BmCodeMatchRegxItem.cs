@@ -6,5 +6,10 @@ namespace RaldaZa.QD2013.QDBusiness
         /// Regular expression that a code must match.
         /// </summary>
         private string regxStr;
+
+        public override bool IsMatch(string str)
+        {
+            return System.Text.RegularExpressions.Regex.IsMatch(str, regxStr);
+        }
     }
 }

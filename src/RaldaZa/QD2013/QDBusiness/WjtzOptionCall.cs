@@ -15,5 +15,9 @@ namespace RaldaZa.QD2013.QDBusiness
         /// When true, messages are shown automatically.
         /// </summary>
         private bool _isAutoMsgDialog;
+
+        public void Dispose()
+        {
+        }
     }
 }

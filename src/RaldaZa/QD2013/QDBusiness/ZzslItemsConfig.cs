@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using TemplateEngine.Docx;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -13,5 +13,14 @@ namespace RaldaZa.QD2013.Model.Analyze
 		/// Keyed by string; a duplicate key replaces or throws depending on how it is added.
 		/// </summary>
 		private Dictionary<string, QdAnalzeItem> items;
+
+		public override bool GetValue(string name, ref object value)
+		{
+			QdAnalzeItem item;
+			if (items == null || !items.TryGetValue(name, out item))
+				return false;
+			value = item;
+			return true;
+		}
 	}
 }

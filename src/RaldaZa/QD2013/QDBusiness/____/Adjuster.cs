@@ -11,5 +11,10 @@ namespace RaldaZa.QD2013.QDBusiness.自动调价
     /// Target value being adjusted toward.
     /// </summary>
     private readonly ITargetValue _target;
+
+    public void AdjustTo(double destvalue)
+    {
+      throw new System.NotSupportedException();
+    }
   }
 }

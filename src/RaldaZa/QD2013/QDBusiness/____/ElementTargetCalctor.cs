@@ -15,5 +15,10 @@ namespace RaldaZa.QD2013.QDBusiness.自动调价
     /// Single shared calculator instance.
     /// </summary>
     private static ITargetCalc _instance;
+
+    public void Calc(Element element)
+    {
+      throw new System.NotSupportedException();
+    }
   }
 }

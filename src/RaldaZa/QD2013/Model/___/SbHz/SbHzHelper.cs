@@ -16,7 +16,6 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using TemplateEngine.Docx;
 
 namespace RaldaZa.QD2013.Model.工具类.SbHz
 {
