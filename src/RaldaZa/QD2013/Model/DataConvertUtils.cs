@@ -1,6 +1,5 @@
 using RaldaZa.Framework.DataGrid;
 using RaldaZa.Framework.Utils;
-using DevExpress.XtraGrid.Columns;
 
 
 namespace RaldaZa.QD2013.Model

@@ -1,5 +1,3 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.Model
 {

@@ -3,7 +3,6 @@ using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.Model.工具类.ClHz;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
-using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

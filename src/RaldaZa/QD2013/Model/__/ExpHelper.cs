@@ -1,12 +1,4 @@
 using System.Security.Cryptography;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTabbedMdi;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Rows;
 
 namespace RaldaZa.QD2013.Model.项目
 {
