@@ -11,5 +11,15 @@ namespace RaldaZa.QD2013.Model.基础单价
 		/// The items are held in an ElementList rather than inherited from one.
 		/// </summary>
 		private ElementList<T> items;
+
+		public IEnumerator<T> GetEnumerator()
+		{
+			return items.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
 	}
 }

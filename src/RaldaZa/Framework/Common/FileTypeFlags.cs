@@ -1,0 +1,9 @@
+using System;
+
+namespace RaldaZa.Framework.Common
+{
+    [Flags]
+    public enum FileTypeFlags
+    {
+    }
+}
