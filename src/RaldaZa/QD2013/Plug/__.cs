@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.QDCommon;
+using RaldaZa.QD2013.QDCommon.Print;
 using DevExpress.Utils;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;

@@ -1,6 +1,10 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
+using RaldaZa.Framework.Plugin;
+using RaldaZa.QD2013.SSExcel.Rcl;
+using RaldaZa.QD2013.SSExcel.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;

@@ -1,3 +1,4 @@
+using RaldaZa.Crhs;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

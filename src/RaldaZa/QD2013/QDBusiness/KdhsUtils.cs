@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.Cache;
 namespace RaldaZa.QD2013.QDBusiness
 {
     /// <summary>

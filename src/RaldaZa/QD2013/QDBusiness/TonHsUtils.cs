@@ -1,3 +1,6 @@
+using RaldaZa.Sjhs;
+using RaldaZa.UserModel;
+using RaldaZa.Global;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

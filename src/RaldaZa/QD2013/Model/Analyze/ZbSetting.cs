@@ -1,5 +1,7 @@
+using QD.Model;
 using System.Windows.Forms;
 using RaldaZa.QD2013;
+using RaldaZa.QD2013.ShareBll;
 using System.Runtime.CompilerServices;
 
 namespace RaldaZa.QD2013.Model.Analyze

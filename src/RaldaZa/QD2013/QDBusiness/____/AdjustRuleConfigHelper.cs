@@ -1,3 +1,4 @@
+using RaldaZa.Model;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
 
