@@ -1,6 +1,5 @@
 namespace RaldaZa.Framework.Core
 {
-    using RaldaZa.Framework.Core.Encryption;
     using System;
     using System.IO;
 
@@ -16,5 +15,11 @@ namespace RaldaZa.Framework.Core
         /// disposed.
         /// </summary>
         public Stream Stream { get; set; }
+
+        public void Dispose()
+        {
+            if (Stream != null)
+                Stream.Dispose();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace RaldaZa.QD2013.Model
@@ -5,7 +6,8 @@ namespace RaldaZa.QD2013.Model
     /// <summary>
     /// A project document.
     /// </summary>
-    public class Document
+    [Serializable]
+    public class Document : GcDocument, IDocument
     {
         /// <summary>
         /// The bill items the document holds.

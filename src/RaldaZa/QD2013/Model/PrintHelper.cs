@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
-using RaldaZa.Framework.Encryption;
-using RaldaZa.Framework.Task;
-using RaldaZa.QD2013.Model.View;
-using RaldaZa.QD2013.Plug.Define;
 using RaldaZa.QD2013.QDCommon;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Cache;
-using RaldaZa.QD2013.QDBusiness.ShareQd;
 
 namespace RaldaZa.QD2013.QDBusiness
 {
@@ -12,5 +10,9 @@ namespace RaldaZa.QD2013.QDBusiness
         /// When true, messages are shown automatically.
         /// </summary>
         private bool _isAutoMsgDialog;
+
+        public void Dispose()
+        {
+        }
     }
 }

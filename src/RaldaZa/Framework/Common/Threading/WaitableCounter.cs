@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Common.SystemLayer;
 
 namespace RaldaZa.Framework.Common.Threading
 {
@@ -33,6 +32,11 @@ namespace RaldaZa.Framework.Common.Threading
             /// </summary>
             private object parent;
             private int index;
+
+            public void Dispose()
+            {
+                parent = null;
+            }
         }
     }
 }

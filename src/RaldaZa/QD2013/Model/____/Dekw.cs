@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.XpressionEngine;
 using RaldaZa.Framework.Serialization;
 
 namespace RaldaZa.QD2013.Model.定额勘误
