@@ -16,6 +16,26 @@ namespace QdAnalyze
         public override double Quantity { get; }
 
         public override string Description { get; set; }
+
+        public override string Code { get; }
+
+        public override string Name { get; }
+
+        public override string Unit { get; }
+
+        public override string Category { get; }
+
+        public override string Specification { get; }
+
+        public override string Remark { get; set; }
+
+        public override double Total { get; }
+
+        public override double UnitPrice { get; }
+
+        public override string Accumulated { get; set; }
+
+        public override string Path { get; }
     }
 
     /// <summary>
@@ -42,5 +62,15 @@ namespace QdAnalyze
         public override double UnitPrice { get; }
 
         public override string Description { get; set; }
+
+        public override string Unit { get; }
+
+        public override string Specification { get; }
+
+        public override string Remark { get; set; }
+
+        public override double Quantity { get; }
+
+        public override string Path { get; }
     }
 }

@@ -1,6 +1,6 @@
 namespace Callbacks.Writing
 {
-    using SharedState3;
+    using Actions;
 
     /// <summary>
     /// Writes one value of type T through the writer and returns nothing.

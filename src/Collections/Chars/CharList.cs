@@ -1,3 +1,5 @@
+using arFE4oU7Mb5cYVeFgZE;
+
 namespace Collections.Chars
 {
     internal class CharList : ItemCollectionBase<char>

@@ -1,4 +1,5 @@
 using System.Collections;
+using arFE4oU7Mb5cYVeFgZE;
 
 namespace Collections.Lists
 {

@@ -1,5 +1,4 @@
 using System;
-using RaldaZa.Framework.SQLite;
 
 namespace Data.Records
 {

@@ -18,4 +18,9 @@ internal partial class RowComparer : Comparer<RaldaZa.QD2013.Excel.Core.CDataRow
 	private bool emptyLast;
 
 	internal static object defaultInstance;
+
+	public override int Compare(RaldaZa.QD2013.Excel.Core.CDataRow x, RaldaZa.QD2013.Excel.Core.CDataRow y)
+	{
+		throw new System.NotSupportedException();
+	}
 }

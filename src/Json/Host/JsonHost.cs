@@ -14,4 +14,19 @@ internal partial class JsonHost : IJsonHost
 	private static object sharedHost;
 
 	private static object sharedState;
+
+	public string Write(object value, bool indented = false)
+	{
+		return Newtonsoft.Json.JsonConvert.SerializeObject(value, indented ? Newtonsoft.Json.Formatting.Indented : Newtonsoft.Json.Formatting.None);
+	}
+
+	public object Read(string json, System.Type type)
+	{
+		return Newtonsoft.Json.JsonConvert.DeserializeObject(json, type);
+	}
+
+	public object Convert(object obj, System.Type targetType)
+	{
+		return Read(Write(obj), targetType);
+	}
 }

@@ -12,6 +12,24 @@ internal partial class MethodInvoker
         /// </summary>
         internal static object instance;
 
+		public IInvoker Create(MethodInfo method, ParameterInfo[] parameters, Type returnType)
+		{
+			Type invokerType;
+			if (returnType == typeof(void) && parameters.Length == 1)
+			{
+				invokerType = typeof(ActionInvoker<>).MakeGenericType(parameters[0].ParameterType);
+			}
+			else if (returnType != typeof(void) && parameters.Length == 0)
+			{
+				invokerType = typeof(FuncInvoker<>).MakeGenericType(returnType);
+			}
+			else
+			{
+				throw new NotSupportedException();
+			}
+			return (IInvoker)Activator.CreateInstance(invokerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { method }, null);
+		}
+
 		private partial class ActionInvoker<TArg> : IInvoker
 		{
 			/// <summary>
@@ -22,6 +40,18 @@ internal partial class MethodInvoker
 			private MethodInfo method;
 
 			internal static object emptyInvoker;
+
+			public ActionInvoker(MethodInfo method)
+			{
+				this.method = method;
+				action = (Action<TArg>)Delegate.CreateDelegate(typeof(Action<TArg>), method);
+			}
+
+			public object Invoke(object target, params object[] parameters)
+			{
+				action((TArg)parameters[0]);
+				return null;
+			}
 		}
 
 		private partial class FuncInvoker<TResult> : IInvoker
@@ -34,6 +64,17 @@ internal partial class MethodInvoker
 			private MethodInfo method;
 
 			internal static object emptyInvoker;
+
+			public FuncInvoker(MethodInfo method)
+			{
+				this.method = method;
+				function = (Func<TResult>)Delegate.CreateDelegate(typeof(Func<TResult>), method);
+			}
+
+			public object Invoke(object target, params object[] parameters)
+			{
+				return function();
+			}
 		}
     }
 

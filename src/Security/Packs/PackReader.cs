@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Serialization.Json;
 using RaldaZa.Framework.Core.Security;
-using RaldaZa.SMISTool;
-using RaldaZa.Warping.VariantLib;
 
 namespace Security.Packs
 {

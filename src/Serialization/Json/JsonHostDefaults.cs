@@ -1,12 +1,22 @@
-using RaldaZa.DbAccess.Metadata;
 using RaldaZa.Framework.Core.Serialization.Json;
-using RaldaZa.Serialization.Json;
-using RaldaZa.DbAccess;
-using RaldaZa.Framework.SQLite;
 
 namespace Serialization.Json
 {
     partial class JsonHostDefaults : IJsonHost
     {
+        public string Write(object value, bool indented = false)
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(value, indented ? Newtonsoft.Json.Formatting.Indented : Newtonsoft.Json.Formatting.None);
+        }
+
+        public object Read(string json, System.Type type)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject(json, type);
+        }
+
+        public object Convert(object obj, System.Type targetType)
+        {
+            return Read(Write(obj), targetType);
+        }
     }
 }

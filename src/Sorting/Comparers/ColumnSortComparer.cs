@@ -15,4 +15,14 @@ internal partial class ColumnSortComparer : IComparer
 	private SortOrder sortOrder;
 
 	internal static object defaultComparer;
+
+	public int Compare(object x, object y)
+	{
+		if (sortOrder == SortOrder.None)
+		{
+			return 0;
+		}
+		int result = string.Compare(((ListViewItem)x).SubItems[columnIndex].Text, ((ListViewItem)y).SubItems[columnIndex].Text);
+		return sortOrder == SortOrder.Descending ? -result : result;
+	}
 }

@@ -18,5 +18,15 @@ public partial struct ConfiguredTaskAwaitable<TResult>
 		/// When false, the continuation is not posted back to the captured synchronization context.
 		/// </summary>
 		private readonly bool continueOnCapturedContext;
+
+		public void OnCompleted(System.Action continuation)
+		{
+			task.ConfigureAwait(continueOnCapturedContext).GetAwaiter().OnCompleted(continuation);
+		}
+
+		public void UnsafeOnCompleted(System.Action continuation)
+		{
+			task.ConfigureAwait(continueOnCapturedContext).GetAwaiter().UnsafeOnCompleted(continuation);
+		}
 	}
 }

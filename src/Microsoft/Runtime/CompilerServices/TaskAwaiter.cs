@@ -11,4 +11,14 @@ public partial struct TaskAwaiter : ICriticalNotifyCompletion, INotifyCompletion
 	private readonly Task task;
 
 	internal static object sharedState;
+
+	public void OnCompleted(System.Action continuation)
+	{
+		task.GetAwaiter().OnCompleted(continuation);
+	}
+
+	public void UnsafeOnCompleted(System.Action continuation)
+	{
+		task.GetAwaiter().UnsafeOnCompleted(continuation);
+	}
 }

@@ -1,0 +1,6 @@
+namespace Data.Queues
+{
+    internal class CostEntry
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FZPm46qHcur7sIxwTN9
+{
+    internal class b83jNcUzi02bnxBitqg
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QdAnalyzeReport
+{
+    public class GsfaItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaldaZa.BinarySerializer.Infrastructure
+{
+    public enum ReadExpceptionType
+    {
+    }
+}

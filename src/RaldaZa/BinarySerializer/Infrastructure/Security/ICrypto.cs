@@ -1,0 +1,6 @@
+namespace RaldaZa.BinarySerializer.Infrastructure.Security
+{
+    public interface ICrypto
+    {
+    }
+}

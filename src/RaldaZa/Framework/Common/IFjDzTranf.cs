@@ -1,0 +1,6 @@
+namespace RaldaZa.Framework.Common
+{
+    public interface IFjDzTranf
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.Excel.Core
+{
+    public class CDataRow
+    {
+    }
+}

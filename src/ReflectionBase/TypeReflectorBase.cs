@@ -1,0 +1,6 @@
+namespace ReflectionBase
+{
+    internal abstract class TypeReflectorBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Runtime.Handles
+{
+    internal class SessionContext
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace YReportSvrLib
+{
+    public delegate void ReportReCall();
+}

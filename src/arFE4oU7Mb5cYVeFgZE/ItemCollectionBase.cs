@@ -1,0 +1,6 @@
+namespace arFE4oU7Mb5cYVeFgZE
+{
+    internal abstract class ItemCollectionBase<T>
+    {
+    }
+}

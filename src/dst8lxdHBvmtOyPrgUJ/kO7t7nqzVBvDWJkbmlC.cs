@@ -1,0 +1,6 @@
+namespace dst8lxdHBvmtOyPrgUJ
+{
+    internal enum kO7t7nqzVBvDWJkbmlC
+    {
+    }
+}

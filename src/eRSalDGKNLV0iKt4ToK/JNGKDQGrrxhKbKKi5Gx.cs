@@ -1,0 +1,6 @@
+namespace eRSalDGKNLV0iKt4ToK
+{
+    internal struct JNGKDQGrrxhKbKKi5Gx
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace v04tWKcBIxP9fos8MP4
+{
+    internal class EstimateItem
+    {
+    }
+}
