@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceModel;
+using RaldaZa.QD2013.取费设置;
 using System.Security.Cryptography.X509Certificates;
 
 namespace RaldaZa.QD2013.基础单价

@@ -1,3 +1,4 @@
+using RaldaZa.QD2013.WorkSpace.WSUserYunService;
 using System.Management;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
