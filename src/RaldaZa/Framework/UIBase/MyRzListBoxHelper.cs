@@ -20,5 +20,13 @@ namespace RaldaZa.Framework.UIBase
         private readonly int InttItemAllHeight;
         private readonly int InttItemAllWidth;
         private readonly int InttItemonelineHeight;
+
+        public void Dispose()
+        {
+            if (font_lvmc != null)
+                font_lvmc.Dispose();
+            if (font_Infousertype != null)
+                font_Infousertype.Dispose();
+        }
     }
 }

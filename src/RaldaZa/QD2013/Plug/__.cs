@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Print;
 
 namespace RaldaZa.QD2013.Plug
 {

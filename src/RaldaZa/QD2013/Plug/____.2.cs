@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.Security;
-using RaldaZa.Framework.Plugin;
-using RaldaZa.QD2013.SSExcel.Rcl;
-using RaldaZa.QD2013.SSExcel.Utils;
 
 namespace RaldaZa.QD2013.Plug
 {

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.Messages;
-using RaldaZa.Framework.Core.Parsers;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Serialization;
-using RaldaZa.QD2013.Plug.Helper;
 using RaldaZa.QD2013.QDCommon;
 
 namespace RaldaZa.QD2013.Plug

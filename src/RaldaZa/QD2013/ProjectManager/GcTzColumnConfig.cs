@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.Model.DataInitModel;
 using System.Collections.Generic;
 
 namespace RaldaZa.QD2013.ProjectManager

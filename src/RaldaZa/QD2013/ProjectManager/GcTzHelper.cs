@@ -2,7 +2,6 @@ using System.Xml.Linq;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
-using RaldaZa.QD2013.Model.工具类.取费标准;
 using RaldaZa.QD2013.QDCommon;
 
 namespace RaldaZa.QD2013.ProjectManager

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.CjyTipDesc;
 using RaldaZa.Framework.Core;
-using RaldaZa.QD2013.InstanceModel;
 
 namespace RaldaZa.QD2013.WorkSpace
 {

@@ -1,23 +1,15 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Template;
-using RaldaZa.QD2013.QDBusiness.CjyTipDesc;
+using RaldaZa.QD2013.PrjCalc;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating.CreateByTemplate;
-using RaldaZa.QD2013.QDBusiness.WorkSpace;
 using RaldaZa.UIControl;
-using RaldaZa.QD2013.InstanceHelper;
-using RaldaZa.QD2013.QDBusiness.DataStructure;
 using RaldaZa.QD2013.TemplateCenter;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating.Data.XX;
 
 
 
 
 
 using System.Windows.Forms;
-using RaldaZa.QD2013.InstanceModel;
 
 namespace RaldaZa.QD2013.WorkSpace
 {

@@ -1,12 +1,8 @@
-using RaldaZa.CoreTech.ResourceManager;
-using RaldaZa.CoreTech.Platform.DataAccess;
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.CDLib.Basic;
-using RaldaZa.CoreTech.Platform.Localization;
 using DevExpress.XtraEditors;
 using RaldaZa.Framework.UIBase;
 

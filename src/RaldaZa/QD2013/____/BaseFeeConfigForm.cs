@@ -4,13 +4,7 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.UIControl;
-using RaldaZa.Models;
-using RaldaZa.PlatformBusiness;
-using RaldaZa.ServicesContract;
-using RaldaZa.WinCommon;
 using Newtonsoft.Json;
-using SaasDataModel;
-using RaldaZa.AppStartup;
 
 namespace RaldaZa.QD2013.取费设置 {
     #region BaseFeeConfigForm

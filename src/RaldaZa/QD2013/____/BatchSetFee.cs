@@ -8,12 +8,9 @@ using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.zfsj;
 using RaldaZa.QD2013.QDBusiness.zfsj.ViewModels;
-using RaldaZa.WinCommon;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.WorkSpace;
 using System.Web.Script.Serialization;
-using RaldaZa.QD2013.QDBusiness.Impl;
-using RaldaZa.Utility;
 using System.Runtime.CompilerServices;
 
 namespace RaldaZa.QD2013.取费设置

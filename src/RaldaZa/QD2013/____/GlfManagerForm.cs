@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
-using RaldaZa.CDLib.Basic;
-using RaldaZa.CoreTech.ResourceManager;
-using RaldaZa.CoreTech.Platform.Localization;
 
 namespace RaldaZa.QD2013.取费设置 {
     /// <summary>

@@ -27,5 +27,11 @@ namespace RaldaZa.QD2013.基础单价
         /// Single callback slot, so assigning it replaces any earlier handler.
         /// </summary>
         private Action<XmDynamicTaskItem> _action;
+
+        public void OnAddTaskItem(XmDynamicTaskItem taskItem)
+        {
+            if (_action != null)
+                _action(taskItem);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using RaldaZa.Framework.Common;
-using RaldaZa.QD2013.v3;
 
 namespace RaldaZa.QD2013.工作特征
 {

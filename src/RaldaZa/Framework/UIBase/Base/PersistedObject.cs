@@ -18,6 +18,33 @@ namespace RaldaZa.Framework.UIBase.Base
 
         private ManualResetEvent waitHandle;
 
+        /// <summary>
+        /// Reads the object back from the file it was persisted to.
+        /// </summary>
+        private static object LoadObject(string fileName)
+        {
+            using (System.IO.FileStream stream = System.IO.File.OpenRead(fileName))
+            {
+                return new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(stream);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (PersistedObject<T>.instances != null)
+            {
+                lock (PersistedObject<T>.instances)
+                {
+                    PersistedObject<T>.instances.Remove(this);
+                }
+            }
+            if (this.waitHandle != null)
+            {
+                this.waitHandle.Close();
+                this.waitHandle = null;
+            }
+        }
+
         public T WeakObject
         {
             get

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Others;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 
 namespace RaldaZa.QD2013.WorkSpace.Forms
 {

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.Framework.UserInterface.Forms;
-using RaldaZa.Framework.UserInterface;
-using RaldaZa.Framework.UserInterface.ListControl;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,12 +1,8 @@
-using RaldaZa.Framework.UserInterface;
-using RaldaZa.Framework.UserInterface.TreeControl;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 using RaldaZa.Framework.Core;
-using RaldaZa.QD2013.ModelHelper;
 using System.Web;
 
 namespace RaldaZa.QD2013.WorkSpace.Forms

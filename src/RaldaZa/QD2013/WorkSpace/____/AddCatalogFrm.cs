@@ -1,8 +1,3 @@
-using RaldaZa.CDLib.Basic;
-using RaldaZa.CoreTech.Platform.Localization;
-using RaldaZa.CoreTech.ResourceManager;
-using RaldaZa.KernelModel;
-using RaldaZa.QD2013.业绩统计;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaZa.Framework;
@@ -10,13 +5,9 @@ using System.ComponentModel;
 using RaldaZa.Framework.UIBase;
 using RaldaZa.QD2013.Model;
 using DevExpress.XtraTreeList.Nodes;
-using RaldaZa.CDLib.cxCollections;
 using System.Timers;
 using System.Threading;
 using Timer = System.Timers.Timer;
-using RaldaZa.QD2013.cxControls;
-using RaldaZa.QD2013.符合导航;
-using RaldaZa.QD2013.选择导入;
 using RaldaZa.UIControl;
 using DevExpress.XtraTreeList.Columns;
 

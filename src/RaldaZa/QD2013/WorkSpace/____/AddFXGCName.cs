@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.Framework;
-using RaldaZa.CDLib.Basic;
-using RaldaZa.CoreTech.ResourceManager;
-using RaldaZa.CDLib.cxCollections;
-using RaldaZa.QD2013.清单辅助;
 using RaldaZa.UIControl;
-using RaldaZa.CoreTech.Platform.Localization;
 
 namespace RaldaZa.QD2013.WorkSpace.工程目录 {
 	/// <summary>

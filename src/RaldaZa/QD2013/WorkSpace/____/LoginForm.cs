@@ -1,7 +1,4 @@
-using RaldaZa.CDLib.Basic;
-using RaldaZa.CoreTech.Platform.DataAccess;
 using RaldaZa.Framework;
-using RaldaZa.Framework.CommandModel;
 using RaldaZa.Framework.Core.YJBA;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkSpace.WSUserYunService;

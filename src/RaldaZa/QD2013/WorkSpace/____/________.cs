@@ -1,6 +1,5 @@
 using RaldaZa.Framework;
 using System.Windows.Forms;
-using RaldaZa.CoreTech.Platform.Localization;
 using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.WorkSpace.输入设置

@@ -1,6 +1,5 @@
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.WorkSpace.工程量计算.出计算式.Excel文件导出;
 using Newtonsoft.Json;
 using System;
 using System.ServiceModel;

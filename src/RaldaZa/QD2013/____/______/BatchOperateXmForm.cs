@@ -1,6 +1,4 @@
-using RaldaZa.DTGrid;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.清单定额;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;

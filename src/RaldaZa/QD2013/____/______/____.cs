@@ -1,24 +1,10 @@
-using RaldaZa.Calc.DocumentSerializer;
-using RaldaZa.Common;
-using RaldaZa.Gcjw;
-using RaldaZa.Model;
-using RaldaZa.NumberStringConvert;
-using RaldaZa.QD2013.BasedPrice.Controller;
 using RaldaZa.QD2013.BillQuantity;
-using RaldaZa.QD2013.Calc;
-using RaldaZa.QD2013.Calc.CalcGc;
-using RaldaZa.QD2013.Calc.CostCalc;
-using RaldaZa.QD2013.Calc.EqProject;
-using RaldaZa.QD2013.Calc.SpeicalControl;
-using RaldaZa.QD2013.GlobalHelper;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QdParseModel;
 using RaldaZa.UIControl;
 using System.Collections.Generic;
 using System.ComponentModel;
 
 using System.Windows.Forms;
-using RaldaZa.QD2013.Controler;
 
 namespace RaldaZa.QD2013.基础单价.右键菜单窗体
 {

@@ -1,7 +1,5 @@
-using RaldaZa.QD2013.BatchBillQuantity;
 using RaldaZa.QD2013.BillQuantity;
 using RaldaZa.QD2013.Model;
-using js2;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

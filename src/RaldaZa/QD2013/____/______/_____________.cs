@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.WorkArea.DataInterface;
 
 namespace RaldaZa.QD2013.基础单价.右键菜单窗体
 {

@@ -1,7 +1,4 @@
-using RaldaZa.QD2013.DataExtract;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Jobs;
-using RaldaZa.QD2013.Service.Clients.SqlServerGclApi;
 using Newtonsoft.Json.Linq;
 using System.Collections;
 using System.Collections.Generic;

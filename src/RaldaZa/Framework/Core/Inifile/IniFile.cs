@@ -1,0 +1,9 @@
+namespace RaldaZa.Framework.Core.Inifile
+{
+    /// <summary>
+    /// An ini settings file.
+    /// </summary>
+    public class IniFile
+    {
+    }
+}

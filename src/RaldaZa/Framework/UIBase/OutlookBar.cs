@@ -1,0 +1,9 @@
+namespace RaldaZa.Framework.UIBase
+{
+    /// <summary>
+    /// Bar of OutlookBarButtons.
+    /// </summary>
+    public class OutlookBar
+    {
+    }
+}

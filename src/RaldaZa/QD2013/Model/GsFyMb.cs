@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// A cost fee template.
+    /// </summary>
+    public class GsFyMb
+    {
+    }
+}
