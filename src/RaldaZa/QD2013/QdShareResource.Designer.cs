@@ -15,6 +15,19 @@ namespace RaldaZa.QD2013 {
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         /// <summary>
+        ///   返回此类使用的缓存的 ResourceManager 实例。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new BlankImageResourceManager("RaldaZa.QD2013.QdShareResource", typeof(QdShareResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
         ///   重写当前线程的 CurrentUICulture 属性，对使用此强类型资源类的所有资源查找执行重写。
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -4,8 +4,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 using RaldaZa.QD2013.Actions;
-using RaldaZa.QD2013.BillQuantity.View;
-using RaldaZa.QD2013.BaseData.ToolForms;
 using RaldaZa.QD2013.Consumption.Forms;
 using RaldaZa.Framework.Common;
 

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.Framework.Common.PackInfo;
-using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.PrepareExplanation;
 using RaldaZa.QD2013.QDCommon;
 

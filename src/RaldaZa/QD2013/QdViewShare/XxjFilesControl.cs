@@ -6,9 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDCommon.XxjService;
-using RaldaZa.UIControl.Service;
-using RaldaZa.UIControl.Service.Vari;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 

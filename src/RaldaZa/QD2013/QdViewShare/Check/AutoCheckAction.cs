@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdViewShare.Check.Action;
-using RaldaZa.Utility;
 
 namespace RaldaZa.QD2013.QdViewShare.Check
 {
@@ -54,5 +53,13 @@ namespace RaldaZa.QD2013.QdViewShare.Check
         public delegate void ProgressIncreaseHandler();
         public delegate void ProgressResetHandler();
         public delegate void SetCheckStatusHandler(string status);
+
+        public void Dispose()
+        {
+            if (_helper != null)
+                _helper.Dispose();
+            if (_cancelTokenSource != null)
+                _cancelTokenSource.Dispose();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.QdViewShare.Check
@@ -16,6 +17,15 @@ namespace RaldaZa.QD2013.QdViewShare.Check
         /// </summary>
         private IDocumentWorkspace _DocumentWorkspace;
 
+        /// <summary>
+        /// 工作区
+        /// </summary>
+        public IDocumentWorkspace WorkSpace
+        {
+            get { return _DocumentWorkspace; }
+            set { _DocumentWorkspace = value; }
+        }
+
         #region IElementCheck 成员
 
         /// <summary>
@@ -24,6 +34,14 @@ namespace RaldaZa.QD2013.QdViewShare.Check
         /// <param name="element"></param>
         /// <returns></returns>
         public abstract bool Check(Element element);
+
+        /// <summary>
+        /// 默认修正
+        /// </summary>
+        public virtual bool DefaultFixProblem(Element element)
+        {
+            throw new NotSupportedException();
+        }
         #endregion
     }
 }

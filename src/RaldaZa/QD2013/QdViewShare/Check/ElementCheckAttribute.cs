@@ -10,5 +10,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check
         /// summary.
         /// </summary>
         private string _name;
+
+        public ElementCheckAttribute(string name)
+        {
+            _name = name;
+        }
     }
 }

@@ -15,5 +15,14 @@ namespace RaldaZa.QD2013.QdViewShare.Check
         private Dictionary<Element, List<ElementCheckItem>> _elementErrors;
         private Dictionary<ElementCheckItem, List<Element>> _itemElements;
         private IDocumentWorkspace _workspace;
+
+        public void Dispose()
+        {
+            if (_elementErrors != null)
+                _elementErrors.Clear();
+            if (_itemElements != null)
+                _itemElements.Clear();
+            _workspace = null;
+        }
     }
 }

@@ -28,5 +28,26 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm
         /// Operation dialogs run by this form; the list may be null until it is assigned.
         /// </summary>
         public List<ICombineInterface> Forms { get; set; }
+
+        public void AddCombine(ICombineInterface combine)
+        {
+            if (Forms == null)
+                Forms = new List<ICombineInterface>();
+            Forms.Add(combine);
+        }
+
+        public bool HasChildForms()
+        {
+            return Forms != null && Forms.Count > 0;
+        }
+
+        public void ExecuteAction()
+        {
+            foreach (ICombineInterface form in Forms)
+            {
+                form.CombineFormInit();
+                form.DoAction();
+            }
+        }
     }
 }

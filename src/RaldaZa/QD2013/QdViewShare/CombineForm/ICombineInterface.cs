@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RaldaZa.QD2013.Excel.Function;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm
 {

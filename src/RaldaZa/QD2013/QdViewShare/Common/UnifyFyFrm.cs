@@ -6,7 +6,6 @@ using DevExpress.XtraTreeList.Nodes;
 using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
 using DevExpress.XtraTreeList.Columns;
-using RaldaZa.Common;
 using RaldaZa.QD2013.QdViewShare.Common;
 
 namespace RaldaZa.QD2013.QdViewShare.Common

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdViewShare.Common;
 

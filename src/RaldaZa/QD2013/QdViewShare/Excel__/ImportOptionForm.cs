@@ -6,7 +6,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using RaldaZa.Common;
 using RaldaZa.QD2013.QdViewShare.Common;
 
 namespace RaldaZa.QD2013.QdViewShare.Excel导入

@@ -1,11 +1,4 @@
-using RaldaZa.QD2013.QDBusiness.Element.E_Document.E_ElementContents.Items;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem.HLItem;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem.ManagerItem;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.QDItem;
-using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
 using RaldaZa.QD2013.QdViewShare.Excel导入;
 using System;
 using System.Windows.Forms;
@@ -21,5 +14,17 @@ namespace RaldaZa.QD2013.QdViewShare.TreeBuilder
         /// The control the built nodes are added to; Dispose should release it.
         /// </summary>
         private TreeView _treeView;
+
+        protected override TreeNode CreateNode(TreeNode parent, string text, NodeVisualInfo visualInfo)
+        {
+            TreeNode node = new TreeNode(text);
+            (parent != null ? parent.Nodes : _treeView.Nodes).Add(node);
+            return node;
+        }
+
+        public void Dispose()
+        {
+            _treeView = null;
+        }
     }
 }

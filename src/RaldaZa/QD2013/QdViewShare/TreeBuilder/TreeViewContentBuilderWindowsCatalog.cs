@@ -8,5 +8,9 @@ namespace RaldaZa.QD2013.QdViewShare.TreeBuilder
     /// </summary>
     public class TreeViewContentBuilderWindowsCatalog<TRootItem> : TreeViewContentBuilderWindows<TRootItem> where TRootItem : Element
     {
+        public override void BuildItems(TRootItem rootItemObject)
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

@@ -1,9 +1,4 @@
-using RaldaZa.QD2013.Common;
-using RaldaZa.QD2013.DataExtract;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Jobs;
-using RaldaZa.QD2013.Service.Clients.SqlServerGclApi;
-using RaldaZa.QD2013.WorkFeatures.Actions;
 using RaldaZa.QD2013.WorkFeatures.Forms;
 using RaldaZa.UIControl;
 using Controls.Finder;

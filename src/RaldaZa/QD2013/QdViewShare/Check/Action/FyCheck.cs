@@ -1,6 +1,5 @@
 using System;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QdCommon;
 using RaldaZa.QD2013.QdViewShare;
 
 namespace RaldaZa.QD2013.QdViewShare.Check.Action
@@ -13,6 +12,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("主要材料单价小于控制价15%")]
     public class 主要材料单价小于控制价百分之15 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     #endregion
 

@@ -1,3 +1,4 @@
+using System;
 using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.QdViewShare.Check.Action
@@ -10,6 +11,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("工程存在多个信息价")]
     public class 工程存在多个信息价 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     /// <summary>
     /// 工程存在多个税金费率
@@ -17,6 +22,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("工程存在多个税金费率")]
     public class 工程存在多个税金费率 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     
@@ -26,6 +35,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("工程单位节点存在属性为空")]
     public class 工程单位节点存在属性为空 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -34,6 +47,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("目录节点同级别不能出现相同名称")]
     public class 目录节点同级别不能出现相同名称 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -42,6 +59,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("信息价使用地区和人工系数调整区域是否一致")]
     public class 信息价使用地区和人工系数调整区域是否一致 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -50,6 +71,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("材料增值税税率调整错误")]
     public class 材料增值税税率调整错误 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -58,6 +83,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("材料价格超出设定范围")]
     public class 材料超出设定范围 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -66,6 +95,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("清单综合单价大于控制价")]
     public class 清单综合单价大于控制价 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -74,6 +107,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("清单综合单价小于控制价15%")]
     public class 清单综合单价小于控制价百分之15 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     #endregion
 }

@@ -1,9 +1,6 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QdCommon;
 using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.QdViewShare.Check;
-using RaldaZa.Utility;
-using RaldaZa.QD2013.QdViewShare.Helper.FybgTz;
 using System;
 
 namespace RaldaZa.QD2013.QdViewShare.Check.Action
@@ -15,6 +12,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("主要材料单价大于控制价")]
     public class 主要材料单价大于控制价 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -23,6 +24,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("安全文明施工费不低于控制价")]
     public class 安全文明施工费不低于控制价 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -31,6 +36,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("安全文明施工费低于建筑面积对应的最低值")]
     public class 安全文明施工费低于建筑面积对应的最低值 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -39,6 +48,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("定额综合单价检查")]
     public class 定额综合单价检查 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     #endregion
 }

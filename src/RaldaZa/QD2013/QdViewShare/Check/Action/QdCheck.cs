@@ -1,3 +1,4 @@
+using System;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdViewShare;
 
@@ -10,6 +11,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("清单编码重复")]
     public class 清单编码重复 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 
     /// <summary>
@@ -18,6 +23,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("清单的特征为空")]
     public class 清单的特征为空 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     #endregion
 }

@@ -11,6 +11,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("特征存在奇数的半角单引号")]
     public class 特征存在奇数的半角单引号 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     /// <summary>
     /// 特征存在不兼容的字符
@@ -18,6 +22,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("特征存在不兼容的字符")]
     public class 特征存在不兼容的字符 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     /// <summary>
     /// 甲供材料单价不能为空
@@ -25,6 +33,10 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("甲供材料单价不能为空")]
     public class 甲供材料单价不能为空 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
     #endregion
 }

@@ -1,6 +1,3 @@
-using RaldaZa.QD2013.QDBusiness.Element.E_XM;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem.HLItem;
-using RaldaZa.QD2013.QDBusiness.Workspace.ElementCheck;
 using RaldaZa.QD2013.Model;
 using System;
 
@@ -13,5 +10,9 @@ namespace RaldaZa.QD2013.QdViewShare.Check.Action
     [ElementCheck("相同材料出现多个价格")]
     public class 相同材料出现多个价格 : ElementCheck
     {
+        public override bool Check(Element element)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

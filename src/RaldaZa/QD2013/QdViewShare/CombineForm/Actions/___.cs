@@ -1,12 +1,8 @@
+using System;
 using RaldaZa.QD2013.QdViewShare.Common;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
-using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Model.DataCenter;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.HL;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -15,5 +11,9 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
     /// </summary>
     public class 砼换算 : XmOperation
     {
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

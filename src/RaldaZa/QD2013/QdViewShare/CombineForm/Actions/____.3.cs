@@ -1,7 +1,6 @@
+using System;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -10,5 +9,9 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
     /// </summary>
     public class 材料设置 : XmOperation
     {
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Excel.Core;
@@ -13,5 +14,9 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
     /// </summary>
     public class 材料选择 : XmOperation
     {
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

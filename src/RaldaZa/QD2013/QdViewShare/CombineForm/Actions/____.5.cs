@@ -1,9 +1,8 @@
+using System;
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -16,6 +15,11 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 
         public 辅助定额()
         {
+        }
+
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
         }
     }
 }

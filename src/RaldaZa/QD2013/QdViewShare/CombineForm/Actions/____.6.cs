@@ -1,11 +1,8 @@
+using System;
 using RaldaZa.QD2013.QdViewShare.Common;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
-using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Model.DataCenter;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.HL;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -14,5 +11,9 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
     /// </summary>
     public class 预制构件 : XmOperation
     {
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,6 +1,5 @@
-using RaldaZa.QD2013.QDBusiness.Sample;
+using System;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -12,6 +11,11 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
         public 重新定额叠加()
         {
             
+        }
+
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
         }
     }
 }

@@ -1,7 +1,6 @@
+using System;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 using RaldaZa.QD2013.QdViewShare.Common;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
@@ -11,5 +10,9 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
     /// </summary>
     public class 应用地形系数调整 : XmOperation
     {
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

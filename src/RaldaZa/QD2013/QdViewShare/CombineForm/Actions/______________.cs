@@ -1,8 +1,7 @@
+using System;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Model.DataCenter;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
@@ -14,6 +13,11 @@ namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
         public 增加的子项工程量同清单工程量()
         {
             
+        }
+
+        public override void DoAction(XmOperationArgs args)
+        {
+            throw new NotSupportedException();
         }
     }
 }

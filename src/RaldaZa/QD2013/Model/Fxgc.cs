@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// A project category.
+    /// </summary>
+    public class Fxgc
+    {
+    }
+}

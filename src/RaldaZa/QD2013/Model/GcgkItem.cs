@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.Model
+{
+    /// <summary>
+    /// One project overview entry.
+    /// </summary>
+    public class GcgkItem : GcKeyValue
+    {
+    }
+}

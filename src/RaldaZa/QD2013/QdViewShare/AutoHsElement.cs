@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.QdViewShare
+{
+    /// <summary>
+    /// An element for automatic conversion.
+    /// </summary>
+    public class AutoHsElement
+    {
+    }
+}

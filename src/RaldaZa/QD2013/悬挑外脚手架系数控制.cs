@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013
+{
+    /// <summary>
+    /// 默认视图扩展点
+    /// </summary>
+    public class 悬挑外脚手架系数控制
+    {
+    }
+}
