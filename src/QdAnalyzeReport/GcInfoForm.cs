@@ -5,6 +5,7 @@ using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace QdAnalyzeReport
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using RaldaZa.QD2013.Model;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013
 {

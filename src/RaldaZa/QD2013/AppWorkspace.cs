@@ -6,6 +6,7 @@ using System.ComponentModel;
 using RaldaZa.QD2013.Interface;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using DevExpress.XtraBars;
 using RaldaZa.QD2013;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using System.Threading;

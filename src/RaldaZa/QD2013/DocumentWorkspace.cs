@@ -5,6 +5,7 @@ using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Interface;
 using RaldaZa.QD2013.Properties;
+using DevExpress.XtraTreeList;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using System.Threading;
 using System.Runtime.CompilerServices;

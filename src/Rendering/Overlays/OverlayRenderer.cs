@@ -1,6 +1,8 @@
 using BrightIdeasSoftware;
 using System.ComponentModel;
+using DevExpress.XtraTreeList;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Columns;
 
 namespace Rendering.Overlays
 {

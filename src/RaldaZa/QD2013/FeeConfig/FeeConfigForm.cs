@@ -4,6 +4,7 @@ using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Newtonsoft.Json.Linq;
 using RaldaZa.Models;

@@ -6,6 +6,7 @@ using System.Drawing.Design;
 using RaldaZa.Framework.Utils;
 using RaldaZa.Framework.Core;
 using System.ComponentModel.Design.Serialization;
+using DevExpress.XtraVerticalGrid;
 
 namespace RaldaZa.QD2013.Model
 {

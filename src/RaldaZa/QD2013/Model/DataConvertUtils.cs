@@ -1,5 +1,6 @@
 using RaldaZa.Framework.DataGrid;
 using RaldaZa.Framework.Utils;
+using DevExpress.XtraGrid.Columns;
 
 
 namespace RaldaZa.QD2013.Model

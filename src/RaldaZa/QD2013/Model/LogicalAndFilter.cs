@@ -1,3 +1,5 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.Model
 {

@@ -5,6 +5,10 @@ using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.Utils;
 using RaldaZa.QD2013.QDCommon;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.Model
 {

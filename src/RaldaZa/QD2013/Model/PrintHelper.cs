@@ -1,7 +1,12 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
 using RaldaZa.QD2013.QDCommon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace RaldaZa.QD2013.Model

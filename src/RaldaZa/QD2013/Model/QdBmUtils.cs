@@ -8,6 +8,9 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Plug;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.TaskPane.Common;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.Model
 {

@@ -11,6 +11,12 @@ using RaldaZa.QD2013.PrjCalc;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
 
 namespace RaldaZa.QD2013.Model
 {

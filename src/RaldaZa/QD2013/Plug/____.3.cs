@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
+using DevExpress.XtraSpreadsheet;
 
 namespace RaldaZa.QD2013.Plug
 {

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.PrepareExplanation;
 using RaldaZa.QD2013.QDCommon;
 

@@ -1,8 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.QDCommon;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

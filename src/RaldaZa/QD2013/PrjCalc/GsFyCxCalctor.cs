@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Serialization;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDCommon;

@@ -1,8 +1,10 @@
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.Model.工具类.ClHz;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.PrjCalc
 {

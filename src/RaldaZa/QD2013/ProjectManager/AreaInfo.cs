@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 
 namespace RaldaZa.QD2013.ProjectManager
 {

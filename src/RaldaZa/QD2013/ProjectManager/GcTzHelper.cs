@@ -3,6 +3,7 @@ using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.工具类;
 using RaldaZa.QD2013.QDCommon;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.ProjectManager
 {

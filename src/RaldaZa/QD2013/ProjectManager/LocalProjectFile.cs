@@ -1,6 +1,8 @@
 using System.Data.OleDb;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.ProjectManager
 {

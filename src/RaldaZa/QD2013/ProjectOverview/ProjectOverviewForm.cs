@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.ProjectOverview
 {

@@ -1,6 +1,11 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -1,6 +1,8 @@
 using RaldaZa.UIControl;
 using RaldaZa.QD2013.Model;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Columns;
 
 namespace RaldaZa.QD2013.QdViewShare
 {

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
+using DevExpress.XtraSpreadsheet;
 
 namespace RaldaZa.QD2013.工程量
 {

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DevExpress.Spreadsheet;
 using System.Drawing.Imaging;
 using RaldaZa.QD2013.Model;
 using Microsoft.VisualBasic;

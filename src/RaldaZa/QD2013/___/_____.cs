@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.SettingContainer;
+using BrightIdeasSoftware;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Common.Math;
@@ -7,6 +8,8 @@ using RaldaZa.QD2013.SettingContainer.BasePriceReader;
 
 using RaldaZa.UIControl.Data;
 using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+using DevExpress.Utils;
 using RaldaZa.Framework.Services;
 using RaldaZa.QD2013.Properties;
 using System.ServiceModel.Channels;

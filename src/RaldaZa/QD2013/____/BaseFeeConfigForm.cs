@@ -4,7 +4,11 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.UIControl;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using Newtonsoft.Json;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.取费设置 {
     #region BaseFeeConfigForm

@@ -2,6 +2,7 @@ using RaldaZa.Auth.Client;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.ServicesContract;
 using RaldaZa.WinCommon;
+using DevExpress.XtraEditors.Repository;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using RaldaZa.Utility;

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using BrightIdeasSoftware;
 using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Excel.Core;
@@ -8,6 +9,7 @@ using RaldaZa.QD2013.SettingContainer;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 using System.Windows.Forms;
 
 namespace RaldaZa.QD2013.工程概况

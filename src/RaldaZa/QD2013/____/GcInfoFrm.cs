@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.工程概况
 {

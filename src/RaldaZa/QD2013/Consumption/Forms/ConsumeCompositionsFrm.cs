@@ -2,7 +2,9 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
 
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 
 using System.ComponentModel;
 using System.Windows.Forms;

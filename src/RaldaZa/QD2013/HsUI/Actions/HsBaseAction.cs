@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 using RaldaZa.QD2013.QDBusiness;
+using RaldaZa.QD2013.DataCenter;
 using RaldaZa.QD2013.Data.Entity;
 using RaldaZa.QD2013.Model;
 

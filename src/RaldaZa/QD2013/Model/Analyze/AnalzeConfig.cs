@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
 using RaldaZa.QD2013.QDCommon;
 

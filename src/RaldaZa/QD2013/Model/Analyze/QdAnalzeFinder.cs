@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.Model.Analyze
 {

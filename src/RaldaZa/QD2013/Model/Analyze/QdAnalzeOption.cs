@@ -1,4 +1,5 @@
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Plug;
 using RaldaZa.QD2013.QDCommon;
 

@@ -1,3 +1,4 @@
+using RaldaZa.Framework.Core.Security;
 
 namespace RaldaZa.QD2013.Model.ReadWrite
 {

@@ -1,4 +1,10 @@
 using System.Security.Cryptography;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
 
 namespace RaldaZa.QD2013.Model.项目
 {

@@ -1,5 +1,6 @@
 using System;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.Model.材料
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.Model.工具类
 {

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.QDCommon;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.Model.工具类
 {

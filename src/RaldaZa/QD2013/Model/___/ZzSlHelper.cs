@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
+using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.QDCommon;
 
 namespace RaldaZa.QD2013.Model.工具类

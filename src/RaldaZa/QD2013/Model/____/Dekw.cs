@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Serialization;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.Model.定额勘误
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Nodes;
 
 using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.QDBusiness.Cache;

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Xml.Serialization;
 using System.Data.SQLite;
 
+using DevExpress.XtraEditors;
 
 using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.Model;
@@ -28,6 +29,7 @@ using static RaldaZa.Framework.Utils.AssemblyInformationHelper;
 using RaldaZa.Framework.cxGridExtension;
 using Newtonsoft.Json;
 using System.Windows.Forms.VisualStyles;
+using DevExpress.XtraTreeList;
 using RaldaZa.QD2013.ProjectManager.ModuleManage;
 using RaldaZa.QD2013.QDBusiness.ImportAndExport.ZJ;
 using RaldaZa.QD2013.ProjectManager.Helper;

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using RaldaZa.Framework.Core.Http;
 using RaldaZa.Framework.Core.Http.Authenticators;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.Model;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
+using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using RaldaZa.QD2013.QdViewShare.Common;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Excel.Core;
+using BrightIdeasSoftware;
 using RaldaZa.QD2013.QDBusiness.Cxtemplate;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Sample.RationModel;

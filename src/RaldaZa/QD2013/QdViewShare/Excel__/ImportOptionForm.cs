@@ -1,3 +1,4 @@
+using DevExpress.Spreadsheet;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.QDBusiness.Sample.QDUtils;
+using BrightIdeasSoftware;
 using RaldaZa.QD2013.QDBusiness.Cxtemplate;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Excel.Core;

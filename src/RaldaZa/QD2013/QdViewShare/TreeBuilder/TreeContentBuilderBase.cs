@@ -1,3 +1,6 @@
+using DevExpress.Spreadsheet;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

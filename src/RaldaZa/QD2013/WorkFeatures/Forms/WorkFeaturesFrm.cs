@@ -2,6 +2,7 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkFeatures.Forms;
 using RaldaZa.UIControl;
 using Controls.Finder;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.WorkSpace.Forms;
 

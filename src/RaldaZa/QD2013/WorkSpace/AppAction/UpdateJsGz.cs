@@ -1,6 +1,7 @@
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.WorkSpace.Forms;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

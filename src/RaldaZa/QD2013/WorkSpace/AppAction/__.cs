@@ -1,5 +1,6 @@
 
 using RaldaZa.QD2013.WorkSpace.Forms;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {
     /// <summary>

@@ -1,6 +1,8 @@
 
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 
 using RaldaZa.QD2013.Model;
+using RaldaZa.Framework.Utils;
 using RaldaZa.QD2013.WorkSpace.Forms;
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

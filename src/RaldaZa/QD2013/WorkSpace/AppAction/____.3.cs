@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction
 {

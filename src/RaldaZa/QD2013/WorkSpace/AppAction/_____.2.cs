@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.Security;
 using RaldaZa.QD2013.WorkSpace.Forms;
 namespace RaldaZa.QD2013.WorkSpace.AppAction

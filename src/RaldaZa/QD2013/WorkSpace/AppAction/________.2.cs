@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.WorkSpace.Forms;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.WorkSpace.AppAction

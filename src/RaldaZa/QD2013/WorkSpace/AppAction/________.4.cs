@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using System.Runtime.Serialization.Formatters.Binary;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using RaldaZa.QD2013.QDBusiness.Utils;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.Framework.UIBase;
 using DevExpress.XtraEditors;
 

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 namespace RaldaZa.QD2013.WorkSpace.Forms
 {

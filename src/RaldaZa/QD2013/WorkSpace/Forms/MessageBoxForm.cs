@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress;
 
 namespace RaldaZa.QD2013.WorkSpace.Forms
 {

@@ -1,3 +1,4 @@
+using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaZa.Framework;

@@ -3,6 +3,7 @@ using RaldaZa.Framework.Core.YJBA;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkSpace.WSUserYunService;
 using RaldaZa.QD2013.WorkSpace.YJBAService;
+using DevExpress.Spreadsheet;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO.Compression;

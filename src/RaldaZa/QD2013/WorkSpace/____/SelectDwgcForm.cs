@@ -1,5 +1,6 @@
 using RaldaZa.Framework.Core.YJBA;
 using RaldaZa.QD2013.Model;
+using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

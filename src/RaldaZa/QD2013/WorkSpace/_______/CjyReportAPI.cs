@@ -1,5 +1,7 @@
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
+using DevExpress.Spreadsheet;
+using DevExpress.XtraSpreadsheet;
 using Newtonsoft.Json;
 using System;
 using System.ServiceModel;

@@ -1,9 +1,11 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using BrightIdeasSoftware;
 using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
+using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 

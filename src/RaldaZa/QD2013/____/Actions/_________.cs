@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Columns;
 
 using DevExpress.XtraEditors.Repository;

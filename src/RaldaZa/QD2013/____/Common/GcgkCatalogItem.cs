@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.工程概况.Common
 {

@@ -4,6 +4,7 @@ using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
 
 using RaldaZa.QD2013.SettingContainer.BasePriceReader;
+using DevExpress.XtraTreeList.Columns;
 
 namespace RaldaZa.QD2013.工程概况.Common
 {

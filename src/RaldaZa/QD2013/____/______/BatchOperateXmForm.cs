@@ -2,6 +2,7 @@ using RaldaZa.QD2013.Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

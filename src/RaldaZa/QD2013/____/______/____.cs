@@ -1,6 +1,7 @@
 using RaldaZa.QD2013.BillQuantity;
 using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
+using DevExpress.XtraTreeList.Nodes;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using BrightIdeasSoftware;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.TemplateCenter;
 using RaldaZa.QD2013.WorkArea.DataInterface;

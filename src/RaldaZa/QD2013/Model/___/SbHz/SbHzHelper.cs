@@ -11,6 +11,13 @@ using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Print;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.Model.工具类.SbHz
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using RaldaZa.QD2013.Model.工具类.ClHz;
 using RaldaZa.QD2013.Model.工具类.SbHz;
 using RaldaZa.QD2013.QDCommon.Utils;
+using DevExpress.XtraTreeList.Nodes;
 
 namespace RaldaZa.QD2013.Model.工具类.SbHz
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace RaldaZa.QD2013.费用编辑.Forms.Shared
 {
