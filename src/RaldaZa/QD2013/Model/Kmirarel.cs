@@ -849,14 +849,6 @@ namespace RaldaZa.QD2013.Model
         void ShowReport(object wsInterface);
     }
 
-    public interface IBaseReadClInfo : IClBh
-    {
-        string MC { get; }
-        string DW { get; }
-        string GG { get; }
-        string LB { get; }
-    }
-
     public interface IBaseStoreInfo
     {
         void Push();
@@ -902,11 +894,6 @@ namespace RaldaZa.QD2013.Model
         object GetPropertyValue(string name);
         void AdjustValueTo(AdjustValueType type, double newValue);
         bool IsMathType(ElementMatchType type);
-    }
-
-    public interface IClBh
-    {
-        string BH { get; }
     }
 
     public interface IClInfo : IBasseClInfo

@@ -23,6 +23,29 @@ namespace RaldaZa.QD2013.DataCenter.DataCache
         /// <param name="path"></param>
         /// <returns></returns>
         protected abstract TBll NewBall(string path);
+
+        static BllCache()
+        {
+            SyncRoot = new object();
+        }
+
+        /// <summary>
+        /// The Bll of the library at path: made by NewBall on first use, then reused.
+        /// </summary>
+        public TBll GetBll(string path)
+        {
+            lock (SyncRoot)
+            {
+                if (Blls == null) Blls = new Dictionary<string, TBll>();
+                TBll bll;
+                if (!Blls.TryGetValue(path, out bll))
+                {
+                    bll = NewBall(path);
+                    Blls.Add(path, bll);
+                }
+                return bll;
+            }
+        }
  
     }
 }

@@ -9,5 +9,9 @@ namespace RaldaZa.QD2013.DataCenter.DataCache
         /// Shared instance of the material list reader cache.
         /// </summary>
         internal static ClListCache Instance;
+
+        public ClListCache(string path) : base(path)
+        {
+        }
     }
 }

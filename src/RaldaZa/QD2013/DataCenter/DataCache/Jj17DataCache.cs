@@ -1,6 +1,6 @@
 namespace RaldaZa.QD2013.DataCenter.DataCache
 {
-    public class Jj17DataCache : IJjDataCache
+    public class Jj17DataCache : JjDataCache, IJjDataCache
     {
         /// <summary>
         /// Shared instance of this material data cache.

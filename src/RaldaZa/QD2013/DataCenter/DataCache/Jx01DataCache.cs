@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.Data.Utils.Collections;
 using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.DataCenter.DataCache

@@ -9,6 +9,8 @@ namespace RaldaZa.QD2013.Data.Core.Listing
 {
     public class Listing : BaseSqliteDbDal, IListing
     {
+        public Listing(string path) : base(path, null) { }
+
         public int GetMaxId() { return GetMaxId<M.Listing>(); }
         public int Insert(M.Listing model) { return Insert<M.Listing>(model); }
         public bool Insert(List<M.Listing> list) { return Insert<M.Listing>(list) == list.Count; }
@@ -33,5 +35,18 @@ namespace RaldaZa.QD2013.Data.Core.Listing
         /// Readonly DAL reference, set once.
         /// </summary>
         private readonly IListing dal;
+
+        private ListingBll(IListing dal)
+        {
+            this.dal = dal;
+        }
+
+        /// <summary>
+        /// Opens the listing library file at path.
+        /// </summary>
+        public static ListingBll NewListingBll(string path)
+        {
+            return new ListingBll(new Listing(path));
+        }
     }
 }

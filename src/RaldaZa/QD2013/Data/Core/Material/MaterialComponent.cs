@@ -12,6 +12,10 @@ namespace RaldaZa.QD2013.Data.Core.Material
         private const string Table = "CLZC";
         private const string Pair = "clId = @p0 and parentId = @p1";
 
+        public MaterialComponent() { }
+
+        public MaterialComponent(string path) : base(path, null) { }
+
         public bool Delete(int clId, int parentId) { return Execute("delete from CLZC where " + Pair, clId, parentId) > 0; }
         public bool DeleteList(string clIdList, int parentId)
         {

@@ -11,5 +11,18 @@ namespace RaldaZa.QD2013.Data.Core.Material
     {
         // Fields
         private readonly IMaterialComponent dal;
+
+        private MaterialComponentBll(IMaterialComponent dal)
+        {
+            this.dal = dal;
+        }
+
+        /// <summary>
+        /// Opens the library file at path.
+        /// </summary>
+        public static MaterialComponentBll NewCLZCBll(string path)
+        {
+            return new MaterialComponentBll(new MaterialComponent(path));
+        }
     }
 }

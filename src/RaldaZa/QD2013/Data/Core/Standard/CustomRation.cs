@@ -10,5 +10,7 @@ namespace RaldaZa.QD2013.Data.Core.Standard
     {
         // Fields
         private CustomRationContent customRationContent;
+
+        public CustomRation(string path) : base(path) { }
     }
 }

@@ -11,5 +11,18 @@ namespace RaldaZa.QD2013.Data.Core.Standard
     {
         // Fields
         private readonly IRation dal;
+
+        private CustomRationBll(IRation dal)
+        {
+            this.dal = dal;
+        }
+
+        /// <summary>
+        /// Opens the library file at path.
+        /// </summary>
+        public static CustomRationBll NewCustomRationBll(string path)
+        {
+            return new CustomRationBll(new CustomRation(path));
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace RaldaZa.QD2013.Data.Core.Standard
     {
         private const string Table = "Ration";
 
+        public Ration(string path) : base(path, null) { dataPath = path; }
+
         public bool Delete(int ID) { return DeleteById(Table, ID); }
         public bool DeleteByBh(string Bh) { return Execute("delete from Ration where bh = @p0", Bh) > 0; }
         public bool DeleteList(string IDlist) { return DeleteByIds(Table, IDlist); }

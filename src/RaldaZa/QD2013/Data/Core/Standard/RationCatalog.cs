@@ -8,6 +8,8 @@ namespace RaldaZa.QD2013.Data.Core.Standard
 
     public partial class RationCatalog : BaseSqliteDbDal, IRationCatalog
     {
+        public RationCatalog(string path) : base(path, null) { }
+
         public bool Delete(int ID) { return Delete<M.RationCatalog>(ID); }
         public bool DeleteEncumbrance() { throw new NotSupportedException(); }
         public bool DeleteList(string IDlist) { return DeleteList<M.RationCatalog>(IDlist); }

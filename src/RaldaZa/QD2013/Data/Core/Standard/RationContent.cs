@@ -11,6 +11,10 @@ namespace RaldaZa.QD2013.Data.Core.Standard
     {
         private const string Table = "RationContent";
 
+        public RationContent() { }
+
+        public RationContent(string path) : base(path, null) { }
+
         public bool Delete(int ID) { return DeleteById(Table, ID); }
         public bool DeleteByDEBHRange(string DEBHRange) { throw new NotSupportedException(); }
         public bool DeleteZc(string idlist) { throw new NotSupportedException(); }

@@ -11,5 +11,18 @@ namespace RaldaZa.QD2013.Data.Core.Standard
     {
         // Fields
         private readonly IRationContent dal;
+
+        private RationContentBll(IRationContent dal)
+        {
+            this.dal = dal;
+        }
+
+        /// <summary>
+        /// Opens the library file at path.
+        /// </summary>
+        public static RationContentBll NewRationContentBll(string path)
+        {
+            return new RationContentBll(new RationContent(path));
+        }
     }
 }
