@@ -10,7 +10,6 @@ using RaldaZa.QD2013.Data.Entity.MModel;
 using RaldaZa.QD2013.Data.Core.Listing;
 using RaldaZa.QD2013.Data.Core.Standard;
 using RaldaZa.QD2013.Data.Core.Material;
-using RaldaZa.QD2013.Data.Utils.Collections;
 using JArray = System.Collections.ArrayList;
 using Jsz = System.Collections.Hashtable;
 using RaldaZa.QD2013.Data.Entity;
@@ -20,6 +19,7 @@ using RaldaZa.QD2013.Data.Utils;
 using System.IO;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.DataCenter.DataCache;
+using RaldaZa.Framework.Helper;
 
 namespace RaldaZa.QD2013.DataCenter
 {
@@ -49,7 +49,7 @@ namespace RaldaZa.QD2013.DataCenter
             // file-name suffix so that repeated conversions do not collide.
             var tds = HlDataCovert(srcKgz);
             //step 2:make new
-            var dest = (!s ? "~\\ration\\standard\\" + Path.GetFileNameWithoutExtension(srcKgz) + ConfigStr.DefRationExt : srcKgz);
+            var dest = (!s ? FileHelper.MapPath("~\\ration\\standard\\" + Path.GetFileNameWithoutExtension(srcKgz) + ConfigStr.DefRationExt) : srcKgz);
 
             // A .zad source is always regenerated. Other sources are converted only once, because
             // an existing target makes the method return null.
@@ -64,7 +64,7 @@ namespace RaldaZa.QD2013.DataCenter
                     // The .zad target name is the trimmed catalog name plus the timestamp plus the
                     // default ration extension.
                     if (name != null)
-                        dest = new FileInfo(srcKgz).DirectoryName + "\\" + name.Trim() + tds + ConfigStr.DefRationExt;
+                        dest = Path.Combine(new FileInfo(srcKgz).DirectoryName, name.Trim() + tds + ConfigStr.DefRationExt);
                     else
                         return null;
                 }
@@ -102,9 +102,9 @@ namespace RaldaZa.QD2013.DataCenter
 
             // Rows are logged only if the conversion script exists. In every case the timestamp is
             // still returned.
-            string dataPath = ConfigStr.HL_PATH + @"\data";
+            string dataPath = Path.Combine(ConfigStr.HL_PATH, "data");
             string tds = DateTime.Now.ToString("yyyyMMddHHmmss");
-            if (File.Exists(dataPath + @"\dataCovert.sql"))
+            if (File.Exists(Path.Combine(dataPath, "dataCovert.sql")))
             {
                 try
                 {
@@ -120,7 +120,7 @@ namespace RaldaZa.QD2013.DataCenter
                         {
                             _LastModifyTime = lastModifyTime;
 
-                            var strModel = new DbHelper().ReadToEnd(dataPath + @"\dataCovert.sql");
+                            var strModel = new DbHelper().ReadToEnd(Path.Combine(dataPath, "dataCovert.sql"));
                             // The table name comes from the script file's content. When that
                             // content mentions Material, rows with type 0 are also excluded.
                             string sql = string.Format("Select * from {1} where LastModifyTime<'{0}' and LastModifyTime is not null" +

@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Data.Core.Material;
-using RaldaZa.QD2013.Data.Utils.Collections;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Data.Entity;
 
@@ -17,6 +16,28 @@ namespace RaldaZa.QD2013.DataCenter
         /// </summary>
         private static MaterialDataEngine instance;
 
+        /// <summary>
+        /// The engine of the default material library.
+        /// </summary>
+        public static MaterialDataEngine Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new MaterialDataEngine(RaldaZa.QD2013.PropertyCenter.MaterialLibraryCenter.DefCnRB);
+                }
+                return instance;
+            }
+        }
+
         #endregion
+
+        public MaterialDataEngine(BaseLibrary library)
+        {
+            Library = library;
+        }
+
+        public BaseLibrary Library { get; private set; }
     }
 }

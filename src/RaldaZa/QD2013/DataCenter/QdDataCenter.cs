@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using RaldaZa.QD2013.Data.Entity.MBLL;
 
 namespace RaldaZa.QD2013.DataCenter
 {
@@ -13,5 +14,10 @@ namespace RaldaZa.QD2013.DataCenter
         private static List<BaseLibrary> libraries;
 
         internal static QdDataCenter Instance;
+
+        /// <summary>
+        /// The materials of the material file by id (filled by ConvertHelper.AmendNull).
+        /// </summary>
+        public static Dictionary<int, BaseMaterialBll> Dic = new Dictionary<int, BaseMaterialBll>();
     }
 }

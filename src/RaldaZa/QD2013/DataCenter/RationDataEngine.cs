@@ -1,5 +1,7 @@
 using RaldaZa.QD2013.Data.Common.Utils;
 using RaldaZa.QD2013.Data.Resources.ComposeResource;
+using RaldaZa.QD2013.Data.Core.Standard;
+using RaldaZa.QD2013.DataCenter.DataCache;
 
 namespace RaldaZa.QD2013.DataCenter
 {
@@ -16,5 +18,18 @@ namespace RaldaZa.QD2013.DataCenter
         private SqLiteDbHelper dbHelper;
 
         private static RationDataEngine instance;
+
+        /// <summary>
+        /// The engine of the ration library file libraryItem.
+        /// </summary>
+        public RationDataEngine(string libraryItem)
+        {
+            Bll = DataCenterCache.RationDbCache.GetBll(libraryItem);
+        }
+
+        /// <summary>
+        /// The library's Bll, the one DataCenterCache.RationDbCache holds for its file.
+        /// </summary>
+        public RationBll Bll { get; private set; }
     }
 }

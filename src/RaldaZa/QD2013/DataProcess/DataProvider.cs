@@ -5,7 +5,6 @@ using RaldaZa.QD2013.Data.Core;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using RaldaZa.QD2013.DataCenter;
-using RaldaZa.QD2013.Utils;
 
 namespace RaldaZa.QD2013.DataProcess
 {

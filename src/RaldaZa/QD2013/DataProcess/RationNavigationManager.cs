@@ -9,6 +9,16 @@ namespace RaldaZa.QD2013.DataProcess
 {
     public class RationNavigationManager : INavigationRationManager
     {
+        /// <summary>
+        /// The first manager made starts the shared engines: on its ration library, and the
+        /// program's material engine.
+        /// </summary>
+        public RationNavigationManager()
+        {
+            if (rationEngine == null) rationEngine = new RationDataEngine(RationLibrary.LibraryItem);
+            if (materialEngine == null) materialEngine = MaterialDataEngine.Instance;
+        }
+
         #region MaterialEngine
         /// <summary>
         /// Static, so all managers share one material engine; it returns null until something

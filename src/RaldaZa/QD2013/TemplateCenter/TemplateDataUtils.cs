@@ -49,6 +49,14 @@ namespace RaldaZa.QD2013.TemplateCenter
         #region 工程类型
         private partial class TemplateInfoComparer : Comparer<TemplateInfoItem>
         {
+            /// <summary>
+            /// By SortIndex, then by TemplateID.
+            /// </summary>
+            public override int Compare(TemplateInfoItem x, TemplateInfoItem y)
+            {
+                int c = x.SortIndex.CompareTo(y.SortIndex);
+                return c != 0 ? c : string.CompareOrdinal(x.TemplateID, y.TemplateID);
+            }
         }
 
         #endregion

@@ -1,4 +1,3 @@
-using RaldaZa.QD2013.Model.Template;
 
 namespace RaldaZa.QD2013.TemplateCenter
 {

@@ -80,6 +80,16 @@ namespace RaldaZa.QD2013.Data.Common.Utils
                 return cmd.ExecuteScalar();
         }
 
+        public SQLiteDataReader ExecuteReader(string sqlStr)
+        {
+            return new SQLiteCommand(sqlStr, connection).ExecuteReader();
+        }
+
+        public SQLiteTransaction BeginTransaction()
+        {
+            return connection.BeginTransaction();
+        }
+
         public void Close()
         {
             connection.Close();

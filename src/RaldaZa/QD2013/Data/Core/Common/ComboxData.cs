@@ -11,5 +11,17 @@ namespace RaldaZa.QD2013.Data.Core.Common
         private string key;
         private string text;
         private string value;
+
+        public string DataText
+        {
+            get { return text; }
+            set { text = value; }
+        }
+
+        public string DataValue
+        {
+            get { return this.value; }
+            set { this.value = value; }
+        }
     }
 }

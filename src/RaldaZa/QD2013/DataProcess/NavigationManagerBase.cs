@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.DataProcess
+{
+    public abstract class NavigationManagerBase
+    {
+    }
+}
