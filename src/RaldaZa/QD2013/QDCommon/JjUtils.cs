@@ -37,7 +37,7 @@ namespace RaldaZa.QD2013.QDCommon
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
             get; [MethodImplAttribute(MethodImplOptions.NoInlining)]
             set;
-        }
+        } = new JjDataCache();
 
         //---------------其他--------------------
 
