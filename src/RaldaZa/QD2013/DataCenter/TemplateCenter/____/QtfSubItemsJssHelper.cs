@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RaldaZa.QD2013.Model.XmItemsCs;
 using RaldaZa.QD2013.Data.Entity.MModel;
 using RaldaZa.QD2013.Data.Core.Listing;
-using RaldaZa.QD2013.Service.Compute;
 using RaldaZa.QD2013.Data.Core.Standard;
 
 namespace RaldaZa.QD2013.DataCenter.TemplateCenter.定制费用
