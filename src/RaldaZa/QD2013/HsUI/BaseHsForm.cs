@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using RaldaZa.QD2013.Common;
 
 namespace RaldaZa.QD2013.HsUI
 {

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness;
 using DevExpress.XtraEditors;

@@ -1,5 +1,6 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.WorkSpace;
 using System;
 using ElementType = RaldaZa.QD2013.Model.ElementType;

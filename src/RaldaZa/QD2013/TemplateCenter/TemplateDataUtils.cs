@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
+using DevExpress.Spreadsheet;
 using RaldaZa.QD2013.Data.Core;
 using RaldaZa.QD2013.Data.Core.Common;
 using RaldaZa.QD2013.DataProcess;

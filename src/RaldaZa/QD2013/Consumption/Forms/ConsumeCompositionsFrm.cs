@@ -1,3 +1,4 @@
+using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.UIControl;
 

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
+using RaldaZa.QD2013.Common;
+using RaldaZa.QD2013.Model.XmItemsCs;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.QD2013.DataCenter;
 using RaldaZa.QD2013.Data.Entity;

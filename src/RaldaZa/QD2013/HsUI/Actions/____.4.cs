@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using RaldaZa.QD2013.Model.XmItemsCs;
 using RaldaZa.QD2013.QDBusiness;
 
 namespace RaldaZa.QD2013.HsUI.Actions
