@@ -1,6 +1,9 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
+using RaldaZa.QD2013.QDCommon;
+using System;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace RaldaZa.QD2013.Report.GenerateData
 {
@@ -33,5 +36,26 @@ namespace RaldaZa.QD2013.Report.GenerateData
         }
 
         #endregion
+
+        /// <summary>
+        /// Report field table: field groups and report categories.
+        /// </summary>
+        public static TableField TableField
+        {
+            get { return tableField; }
+        }
+
+        /// <summary>
+        /// Loads the report field table from 系统数据/报表/报表字段.xml beside the program.
+        /// </summary>
+        private static void GetTable()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConstConfigNames.SystemDataDirName,
+                ConstConfigNames.SystemReportDirName, ConstConfigNames.ReportFieldName);
+            using (FileStream stream = File.OpenRead(path))
+            {
+                tableField = (TableField)new XmlSerializer(typeof(TableField)).Deserialize(stream);
+            }
+        }
     }
 }
