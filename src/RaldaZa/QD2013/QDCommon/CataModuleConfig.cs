@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
-using QDContract;
 namespace RaldaZa.QD2013.QDCommon;
 
 
@@ -22,4 +21,12 @@ public class CataModuleConfig: XmlConfigHelper<FilterRule>
     /// This static field starts out null because nothing here assigns it.
     /// </summary>
     internal static CataModuleConfig Instance;
+
+    /// <summary>
+    /// 每个子节点是一个配置项
+    /// </summary>
+    public override void Load(XElement element)
+    {
+        LoadItems(element);
+    }
 }

@@ -8,5 +8,12 @@ namespace RaldaZa.QD2013.QDCommon
   /// </summary>
   public class DeBhMatchHelper : XmlConfigHelper<DeBmMatchItem>
   {
+    /// <summary>
+    /// 每个子节点是一条匹配规则
+    /// </summary>
+    public override void Load(System.Xml.Linq.XElement element)
+    {
+      LoadItems(element);
+    }
   }
 }

@@ -12,5 +12,12 @@ namespace RaldaZa.QD2013.QDCommon
   /// </summary>
   public class GcPropEditorConfigHelper :XmlConfigHelper2 <GcPropEditorConfig>
   {
+    /// <summary>
+    /// 配置文件的结构未定
+    /// </summary>
+    public override void Load(System.Xml.Linq.XElement element)
+    {
+      throw new System.NotSupportedException();
+    }
   }
 }

@@ -9,5 +9,12 @@ namespace RaldaZa.QD2013.QDCommon
   /// </summary>
   public class QdBhMatchHelper:XmlConfigHelper <QdBmMatchItem>
   {
+    /// <summary>
+    /// 每个子节点是一个配置项
+    /// </summary>
+    public override void Load(System.Xml.Linq.XElement element)
+    {
+      LoadItems(element);
+    }
   }
 }

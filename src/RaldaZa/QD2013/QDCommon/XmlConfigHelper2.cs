@@ -17,5 +17,14 @@ namespace RaldaZa.QD2013.QDCommon
     /// Each derived helper parses its own XML layout from the root element.
     /// </summary>
     public abstract void Load(XElement element);
+
+    /// <summary>
+    /// 从配置文件加载
+    /// </summary>
+    public void Load(string configPath)
+    {
+      _configPath = configPath;
+      Load(XElement.Load(_configPath));
+    }
   }
 }

@@ -10,6 +10,13 @@ namespace RaldaZa.QD2013.QDCommon
   public class 特殊变量精度设置: XmlConfigHelper<特殊变量精度>
   {
     /// <summary>
+    /// 每个子节点是一个配置项
+    /// </summary>
+    public override void Load(System.Xml.Linq.XElement element)
+    {
+      LoadItems(element);
+    }
+    /// <summary>
     /// Two separate precision tables; which one applies depends on how the lookup is called.
     /// </summary>
     private readonly Dictionary<string, 特殊变量精度> _dataSettings1;
