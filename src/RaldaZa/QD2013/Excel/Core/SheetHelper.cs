@@ -7,12 +7,10 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
-using RaldaZa.QD2013.Kernel.Jsz;
 using RaldaZa.QD2013.Serialization.Jszs;
 using RaldaZa.QD2013.DataCenter;
+using System.Dynamic;
 using System.Linq;
-using RaldaZa.QD2013.Data.Entity.MModel;
-using RaldaZa.QD2013.Data.Utils.Collections;
 
 namespace RaldaZa.QD2013.Excel.Core
 {
@@ -157,6 +155,131 @@ namespace RaldaZa.QD2013.Excel.Core
             return LSheetJ(guideType);
         }
         #endregion
+
+        /// <summary>
+        /// 按导入类型的方案读取页面：首列为行标识，“标题”行给出各列的字段，
+        /// “目录”行为目录项，“续前项”行的文字接到上一项，其余行为数据项
+        /// </summary>
+        private List<jsData> LSheetJ(string guideType)
+        {
+            ExcelFaConfigHelper = new ExcelFaConfigHelper(guideType);
+            _drxz = ExcelFaConfigHelper.Drxz;
+            FieldItemHashtable = new Dictionary<int, FieldItem>();
+            RowExHashtable = new Dictionary<int, RowExState>();
+            CellRangeAddressHashtable = new Dictionary<string, CellRangeAddress>();
+            foreach (CellRangeAddress range in Sheet.MergedRegions)
+            {
+                for (int r = range.FirstRow; r <= range.LastRow; r++)
+                {
+                    for (int c = range.FirstColumn; c <= range.LastColumn; c++)
+                    {
+                        CellRangeAddressHashtable[r + "," + c] = range;
+                    }
+                }
+            }
+
+            var items = new List<jsData>();
+            jsData last = null;
+            int dataRows = 0;
+            for (int r = Sheet.FirstRowNum; r <= Sheet.LastRowNum; r++)
+            {
+                IRow row = Sheet.GetRow(r);
+                if (row == null)
+                {
+                    continue;
+                }
+                string ident = CellText(r, 0);
+                if (ident == HeaderIdent)
+                {
+                    FieldItemHashtable.Clear();
+                    for (int c = 1; c < row.LastCellNum; c++)
+                    {
+                        FieldItem field = ExcelFaConfigHelper.GetFieldItem(CellText(r, c));
+                        if (field != null)
+                        {
+                            FieldItemHashtable[c] = field;
+                        }
+                    }
+                    continue;
+                }
+                if (FieldItemHashtable.Count == 0)
+                {
+                    continue;
+                }
+                if (ident == ContinueIdent)
+                {
+                    if (last == null)
+                    {
+                        continue;
+                    }
+                    foreach (var field in FieldItemHashtable)
+                    {
+                        string text = CellText(r, field.Key);
+                        if (text.Length == 0)
+                        {
+                            continue;
+                        }
+                        string before = last.ContainsKey(field.Value.Name) ? (string)last[field.Value.Name] : "";
+                        if (!RowExHashtable.ContainsKey(r))
+                        {
+                            RowExHashtable[r] = new RowExState { flagged = true, firstText = before, secondText = text };
+                        }
+                        last[field.Value.Name] = before + text;
+                    }
+                    continue;
+                }
+                if (ident != CatalogIdent && _drxz > 0 && dataRows == _drxz)
+                {
+                    break;
+                }
+                var item = new jsData();
+                item["IsCatalog"] = ident == CatalogIdent;
+                foreach (var field in FieldItemHashtable)
+                {
+                    item[field.Value.Name] = CellText(r, field.Key);
+                }
+                if (ident != CatalogIdent)
+                {
+                    dataRows++;
+                }
+                items.Add(item);
+                last = item;
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// 内存表格转换为动态实体，字段同 LSheetJ
+        /// </summary>
+        private List<dynamic> LSheetE(string guideType)
+        {
+            var entities = new List<dynamic>();
+            foreach (jsData data in LSheetJ(guideType))
+            {
+                IDictionary<string, object> entity = new ExpandoObject();
+                foreach (var pair in data)
+                {
+                    entity[pair.Key] = pair.Value;
+                }
+                entities.Add(entity);
+            }
+            return entities;
+        }
+
+        /// <summary>
+        /// 单元格文字；合并单元格取其首格
+        /// </summary>
+        private string CellText(int r, int c)
+        {
+            CellRangeAddress range;
+            if (CellRangeAddressHashtable.TryGetValue(r + "," + c, out range))
+            {
+                r = range.FirstRow;
+                c = range.FirstColumn;
+            }
+            ICell cell = Sheet.GetRow(r)?.GetCell(c);
+            return cell == null ? "" : cell.ToString().Trim();
+        }
 
         #region Class模式
 
