@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
-using RaldaZa.Framework.Controls;
 using RaldaZa.QD2013.Model;
 using RaldaZa.Utils;
 using RaldaZa.QD2013.QDCommon.Utils;
@@ -25,5 +24,13 @@ namespace RaldaZa.QD2013.QDCommon
 
     private Dictionary<string, string> _areaCodeName;
     private Dictionary<string, int> _nameDates;
+
+    /// <summary>
+    /// 从行政区划的 Xml 文本创建
+    /// </summary>
+    public AreaInfoHelper(string data)
+    {
+      _element = XElement.Parse(data);
+    }
   }
 }

@@ -1,6 +1,4 @@
 using RaldaZa.QD2013.DataCenter.DataCache;
-using RaldaZa.QD2013.DataCenter.DataSqlite;
-using RaldaZa.QD2013.QDData;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -11,10 +9,8 @@ using System.Management;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
-using RaldaZa.QD2013.DataCenter.DataExchange.DataModel;
 
 namespace RaldaZa.QD2013.QDCommon
 {

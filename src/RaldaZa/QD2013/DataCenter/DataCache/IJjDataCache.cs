@@ -9,5 +9,10 @@ namespace RaldaZa.QD2013.DataCenter.DataCache
         /// </summary>
         IMaterialData GetMaterialData(string bh);
         IMaterialData GetMaterialData(IBaseReadClInfo clInfo);
+
+        /// <summary>
+        /// 数据目录
+        /// </summary>
+        string dataPath { get; }
     }
 }
