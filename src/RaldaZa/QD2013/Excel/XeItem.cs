@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Service.JE;
 using RaldaZa.QD2013.DataCenter;
 
 namespace RaldaZa.QD2013.Excel

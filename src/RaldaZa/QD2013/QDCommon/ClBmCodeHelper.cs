@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RaldaZa.Utils;
-using RaldaZa.Utils.Common;
 
 namespace RaldaZa.QD2013.QDCommon
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RaldaZa.Model;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.Utils;
 

@@ -1,5 +1,4 @@
 using RaldaZa.Utils;
-using RaldaZa.Utils.Abstract;
 using RaldaZa.QD2013.QDCommon.Utils;
 namespace RaldaZa.QD2013.QDCommon
 {

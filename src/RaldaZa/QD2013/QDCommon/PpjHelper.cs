@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RaldaZa.Utils.Collection;
 using RaldaZa.Utils;
 
 namespace RaldaZa.QD2013.QDCommon

@@ -1,6 +1,5 @@
 using RaldaZa.Framework.Common;
 using RaldaZa.Utils;
-using RaldaZa.Utils.Collection;
 using RaldaZa.QD2013.QDCommon.Utils;
 namespace RaldaZa.QD2013.QDCommon
 {

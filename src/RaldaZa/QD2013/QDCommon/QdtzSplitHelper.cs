@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using RaldaZa.Model;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
 using RaldaZa.Utils;
-using RaldaZa.Utils.New;
 
 namespace RaldaZa.QD2013.QDCommon
 {

@@ -1,4 +1,3 @@
-using RaldaZa.Model;
 
 namespace RaldaZa.QD2013.QDCommon
 {

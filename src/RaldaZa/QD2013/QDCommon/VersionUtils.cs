@@ -1,10 +1,7 @@
-using RaldaZa.Utils.Common;
 using RaldaZa.Utils;
 using System.Windows.Forms;
-using RaldaZa.Model;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDCommon.Utils;
-using RaldaZa.Utils.Collection;
 namespace RaldaZa.QD2013.QDCommon
 {
   /// <summary>

@@ -1,4 +1,3 @@
-using RaldaZa.Model;
 using System.Collections.Generic;
 
 namespace RaldaZa.QD2013.QDCommon.Interface

@@ -1,6 +1,5 @@
 using RaldaZa.Utils;
 using System.Windows.Forms;
-using RaldaZa.Utils.Collection;
 
 namespace RaldaZa.QD2013.QDCommon.Utils
 {

@@ -1,8 +1,6 @@
 using System;
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.Input;
 using ElementType = RaldaZa.QD2013.Model.ElementType;
 
 namespace RaldaZa.QD2013.Report.GenerateData

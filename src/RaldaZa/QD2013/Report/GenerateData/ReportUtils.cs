@@ -2,8 +2,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.UserInterface.DataControl;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 using ElementType = RaldaZa.QD2013.Model.ElementType;
 
 namespace RaldaZa.QD2013.Report.GenerateData
