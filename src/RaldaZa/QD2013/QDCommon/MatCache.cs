@@ -24,5 +24,10 @@ namespace RaldaZa.QD2013.QDCommon
     /// Pre-sized to 4096 entries to avoid repeated growth while loading material data.
     /// </summary>
     private List<MaterialData> _persisRew = new List<MaterialData>(1024 * 4);
+
+    public void Dispose()
+    {
+      _persisRew.Clear();
+    }
   }
 }

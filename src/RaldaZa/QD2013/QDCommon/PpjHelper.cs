@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using RaldaZa.QD2013.Model;
 using RaldaZa.Utils;
 
 namespace RaldaZa.QD2013.QDCommon
@@ -19,5 +20,13 @@ namespace RaldaZa.QD2013.QDCommon
     /// Set when price data is edited, so unchanged data is not written back.
     /// </summary>
     private bool _dataChanged = false;
+
+    public void Dispose()
+    {
+      if (_persist != null)
+      {
+        _persist.Dispose();
+      }
+    }
   }
 }

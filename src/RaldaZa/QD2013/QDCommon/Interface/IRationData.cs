@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.QD2013.QDCommon.Interface
 {
