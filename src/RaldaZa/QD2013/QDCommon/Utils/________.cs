@@ -19,5 +19,21 @@ namespace RaldaZa.QD2013.QDCommon.Utils
     /// Option object wrapped by this proxy and read by name.
     /// </summary>
     private readonly object _option;
+
+    public ImportExcelConfigProxy(object option)
+    {
+      _option = option;
+    }
+
+    /// <summary>
+    /// 按名称读取选项对象的属性或字段
+    /// </summary>
+    public T GetOptionValueByName<T>(string name)
+    {
+      var type = _option.GetType();
+      var property = type.GetProperty(name);
+      object value = property != null ? property.GetValue(_option, null) : type.GetField(name).GetValue(_option);
+      return (T)value;
+    }
   }
 }

@@ -8,5 +8,14 @@ namespace RaldaZa.QD2013.Report.GenerateData
         /// Writer that queues and runs the report database inserts.
         /// </summary>
         private IBatchAdodbWrite writer;
+
+        public void Dispose()
+        {
+            var disposable = writer as IDisposable;
+            if (disposable != null)
+            {
+                disposable.Dispose();
+            }
+        }
     }
 }
