@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RaldaZa.Utils.Collection;
 using RaldaZa.Utils;
 
 namespace RaldaZa.QD2013.QDCommon
@@ -20,5 +19,13 @@ namespace RaldaZa.QD2013.QDCommon
     /// Set when price data is edited, so unchanged data is not written back.
     /// </summary>
     private bool _dataChanged = false;
+
+    public void Dispose()
+    {
+      if (_persist != null)
+      {
+        _persist.Dispose();
+      }
+    }
   }
 }

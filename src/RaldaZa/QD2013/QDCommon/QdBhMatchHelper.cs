@@ -1,6 +1,5 @@
 using RaldaZa.Framework.Common;
 using RaldaZa.Utils;
-using RaldaZa.Utils.Collection;
 using RaldaZa.QD2013.QDCommon.Utils;
 namespace RaldaZa.QD2013.QDCommon
 {
@@ -9,5 +8,12 @@ namespace RaldaZa.QD2013.QDCommon
   /// </summary>
   public class QdBhMatchHelper:XmlConfigHelper <QdBmMatchItem>
   {
+    /// <summary>
+    /// 每个子节点是一个配置项
+    /// </summary>
+    public override void Load(System.Xml.Linq.XElement element)
+    {
+      LoadItems(element);
+    }
   }
 }
