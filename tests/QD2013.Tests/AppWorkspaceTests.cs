@@ -21,7 +21,7 @@ namespace QD2013.Tests
                 Assert.Contains(appWorkspace.tsrMain, controls);
                 Assert.NotEmpty(appWorkspace.tsrMain.Items);
                 Assert.NotEmpty(controls.OfType<StatusStrip>().Single().Items);
-                Assert.Equal("晨曦工程计价系统2017", appWorkspace.Text);
+                Assert.Equal(((System.Reflection.AssemblyTitleAttribute)System.Attribute.GetCustomAttribute(typeof(AppWorkspace).Assembly, typeof(System.Reflection.AssemblyTitleAttribute))).Title, appWorkspace.Text);
                 Assert.Empty(appWorkspace.Cast<object>());
             }
         }
