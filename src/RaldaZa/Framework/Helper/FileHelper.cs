@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 using RaldaZa.Framework.Extension;
+using RaldaZa.QD2013.Model;
 
 namespace RaldaZa.Framework.Helper
 {
@@ -47,6 +48,18 @@ namespace RaldaZa.Framework.Helper
             dest = MapPath(dest);
             Directory.CreateDirectory(Path.GetDirectoryName(dest));
             File.Copy(MapPath(src), dest, true);
+        }
+
+        /// <summary>
+        /// The document's default price file: the first in its material table, or null.
+        /// </summary>
+        public static XxjFileItem GetDefaultXxj(Document document)
+        {
+            if (document == null || document.ClTable == null || document.ClTable.XxjFileItems == null)
+                return null;
+            foreach (XxjFileItem item in document.ClTable.XxjFileItems)
+                return item;
+            return null;
         }
     }
 }

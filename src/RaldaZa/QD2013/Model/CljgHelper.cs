@@ -1,9 +1,14 @@
 namespace RaldaZa.QD2013.Model {
     using System.Runtime.CompilerServices;
+    using RaldaZa.Framework.Helper;
 
     public class CljgHelper {
         private GcClTable _Table;
         private Document _Document;
+
+        public CljgHelper(Document document) {
+            this._Document = document;
+        }
 
         public string GetDefaultXxjMc {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -15,6 +15,11 @@ namespace RaldaZa.QD2013.Model
         public List<XmItem> XmItems { get; } = new List<XmItem>();
 
         /// <summary>
+        /// The document's material table with its price files.
+        /// </summary>
+        public GcClTable ClTable { get; set; }
+
+        /// <summary>
         /// The number of records the document holds.
         /// </summary>
         public int RecordCount

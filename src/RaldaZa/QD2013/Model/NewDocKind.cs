@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Common.PackInfo;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Model.Utils;

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using RaldaZa.Framework.Common;
-using RaldaZa.Framework.Common.PackInfo;
-using RaldaZa.Framework.Encryption;
-using RaldaZa.Framework.Task;
-using RaldaZa.QD2013.HelpFile;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Plug;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.TaskPane.Common;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;

@@ -1,15 +1,11 @@
 using System.Xml.Serialization;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
-using RaldaZa.Framework.Encryption;
-using RaldaZa.Framework.Task;
-using RaldaZa.QD2013.MessageFramework;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.Model.Utils;
 using RaldaZa.QD2013.Plug;
 using RaldaZa.QD2013.PrjCalc;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.Core.Common;
 using RaldaZa.Framework.Core.Security;
-using RaldaZa.Framework.User.Logic;
 using RaldaZa.QD2013.Model.Utils;
-using RaldaZa.QD2013.QDCommon.Analyze;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.Model

@@ -1,4 +1,3 @@
-using RaldaZa.Crhs;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Cache;
 namespace RaldaZa.QD2013.QDBusiness
 {
     /// <summary>

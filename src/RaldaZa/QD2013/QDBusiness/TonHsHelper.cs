@@ -8,5 +8,13 @@ namespace RaldaZa.QD2013.QDBusiness
     /// </summary>
     public class TonHsHelper : XmlConfigHelper<TonHsItem>
     {
+        /// <summary>
+        /// 每个子节点是一个配置项
+        /// </summary>
+        public override void Load(System.Xml.Linq.XElement element)
+        {
+            LoadItems(element);
+        }
+
     }
 }

@@ -1,6 +1,3 @@
-using RaldaZa.Sjhs;
-using RaldaZa.UserModel;
-using RaldaZa.Global;
 
 namespace RaldaZa.QD2013.QDBusiness
 {

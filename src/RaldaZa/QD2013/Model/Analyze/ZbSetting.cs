@@ -1,7 +1,5 @@
-using QD.Model;
 using System.Windows.Forms;
 using RaldaZa.QD2013;
-using RaldaZa.QD2013.ShareBll;
 using System.Runtime.CompilerServices;
 
 namespace RaldaZa.QD2013.Model.Analyze
@@ -16,6 +14,11 @@ namespace RaldaZa.QD2013.Model.Analyze
         private static ZbSetting _zbSet;
 
         #endregion
+        /// <summary>
+        /// 设置方案: the path of the setting file
+        /// </summary>
+        public abstract string SettingFa { get; }
+
         /// <summary>
         /// 指标回溯设置文件路径
         /// </summary>

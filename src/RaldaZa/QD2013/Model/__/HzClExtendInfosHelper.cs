@@ -14,5 +14,11 @@ namespace RaldaZa.QD2013.Model.材料
 
 		[NonSerialized]
 		private RaldaZa.QD2013.QDCommon.Utils.ElementFinder<ClHzBaseItem> nameFinder;
+
+		public void Dispose()
+		{
+			if (codeFinder != null) codeFinder.Clear();
+			if (nameFinder != null) nameFinder.Clear();
+		}
 	}
 }

@@ -4,7 +4,6 @@ using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.QD2013.Model.Analyze;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Utils.Tab;
 using Data.Queues;
 
 namespace RaldaZa.QD2013.Model.工具类

@@ -1,4 +1,3 @@
-using RaldaZa.Model;
 using RaldaZa.QD2013.QDCommon;
 using RaldaZa.QD2013.QDCommon.Utils;
 

@@ -1,15 +1,11 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using RaldaZa.Framework.Common.PackInfo;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Security;
 using RaldaZa.Framework.Core.Serialization;
 using RaldaZa.QD2013.Model.工具类.ClHz;
 using RaldaZa.QD2013.Plug;
-using RaldaZa.QD2013.Plug.Define;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Database;
-using RaldaZa.QD2013.QDCommon.Print;
 using RaldaZa.QD2013.QDCommon.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

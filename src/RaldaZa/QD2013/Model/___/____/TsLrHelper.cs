@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using RaldaZa.Framework.Core;
 using RaldaZa.Framework.Core.Security;
-using RaldaZa.Framework.User.Logic;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QDCommon.Database;
 using RaldaZa.QD2013.QDCommon.Utils;
 using DevExpress.XtraEditors;
 
@@ -13,5 +11,12 @@ namespace RaldaZa.QD2013.Model.工具类.特殊利润
 {
 	public class TsLrHelper : XmlConfigHelper<TsLrXm>
 	{
+		/// <summary>
+		/// 每个子节点是一个配置项
+		/// </summary>
+		public override void Load(System.Xml.Linq.XElement element)
+		{
+			LoadItems(element);
+		}
 	}
 }

@@ -1,0 +1,15 @@
+using RaldaZa.Framework.Helper;
+
+namespace RaldaZa.QD2013.Model.Analyze
+{
+    /// <summary>
+    /// 回溯指标设置 kept in a file in the program's folder
+    /// </summary>
+    public class FileZbSetting : ZbSetting
+    {
+        public override string SettingFa
+        {
+            get { return FileHelper.MapPath("~\\ZbSetting.xml"); }
+        }
+    }
+}
