@@ -258,5 +258,27 @@ namespace QD2013.Tests
             HsOprHelper helper = new HsOprHelper { Oprs = new HsOprList { new HsOpr(), new HsWzgOpr() } };
             Assert.Equal(2, helper.OprCount);
         }
+
+        [Fact]
+        public void DocumentGettersGiveTheDefaultPriceFileTheSettingPathAndOneRateHelper()
+        {
+            Document document = new Document();
+            CljgHelper cljg = new CljgHelper(document);
+            Assert.Null(cljg.GetDefaultXxj);
+            Assert.Equal("", cljg.GetDefaultXxjMc);
+
+            XxjFileItem first = new XxjFileItem { Name = "2024-05" };
+            document.ClTable = new GcClTable { XxjFileItems = new ElementList<XxjFileItem> { first, new XxjFileItem { Name = "2024-06" } } };
+            Assert.Same(first, cljg.GetDefaultXxj);
+            Assert.Equal("2024-05", cljg.GetDefaultXxjMc);
+
+            string path = RaldaZa.QD2013.Model.Analyze.ZbSetting.CurrentValue;
+            Assert.Equal(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar), "ZbSetting.xml"), path);
+
+            DocumentHelpers helpers = New<DocumentHelpers>();
+            RaldaZa.QD2013.Model.工具类.QfLbHelper qfLb = helpers.QfLbHelper;
+            Assert.NotNull(qfLb);
+            Assert.Same(qfLb, helpers.QfLbHelper);
+        }
     }
 }
