@@ -1,15 +1,7 @@
-using RaldaZa.Model;
-using RaldaZa.NumberStringConvert;
-using RaldaZa.QD2013.Calc;
-using RaldaZa.QD2013.GlobalHelper;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Model.Exceptions;
-using RaldaZa.QD2013.Model.Gcl;
-using RaldaZa.QD2013.Model.Ration;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RaldaZa.Common;
 
 namespace RaldaZa.QD2013.BillQuantity
 {

@@ -1,12 +1,4 @@
-using RaldaZa.Common;
-using RaldaZa.Controller;
-using RaldaZa.Model;
-using RaldaZa.QD2013.BasedPrice.Controller;
-using RaldaZa.QD2013.Calc;
-using RaldaZa.QD2013.GlobalHelper;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QdParseModel;
-using RaldaZa.QD2013.QdViewShare.基础数据导航;
 using RaldaZa.UIControl;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Columns;
@@ -18,10 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using RaldaZa.Gcjw;
-using RaldaZa.QD2013.Calc.CostCalc;
-using RaldaZa.QD2013.SpecialDocument;
-using RaldaZa.QD2013.QdViewShare.工程树;
 using QD2505.Model;
 
 

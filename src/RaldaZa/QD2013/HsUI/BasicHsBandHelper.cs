@@ -1,7 +1,6 @@
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.DataCenter;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.Kernel;
 using RaldaZa.QD2013.QDBusiness;
 using RaldaZa.UIControl;
 

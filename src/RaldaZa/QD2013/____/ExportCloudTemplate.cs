@@ -1,13 +1,8 @@
-using RaldaZa.Auth.Client;
 using RaldaZa.QD2013.WorkSpace;
-using RaldaZa.ServicesContract;
-using RaldaZa.WinCommon;
 using DevExpress.XtraEditors.Repository;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using RaldaZa.Utility;
 using RaldaZa.QD2013.Model;
-using RaldaZa.AppStartup;
 
 namespace RaldaZa.QD2013.取费设置
 {

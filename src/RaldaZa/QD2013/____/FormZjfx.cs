@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using BrightIdeasSoftware;
-using RaldaZa.Framework.Core.Parsers;
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Properties;
-using RaldaZa.QD2013.SettingContainer;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;

@@ -1,7 +1,5 @@
-using RaldaZa.CoreTech.Platform.DataAccess;
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.取费设置.WSUserYunService;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 
 using RaldaZa.QD2013.QdViewShare;
-using RaldaZa.QD2013.QDBusiness.Cache;
 using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace RaldaZa.QD2013.ProjectManager.Forms

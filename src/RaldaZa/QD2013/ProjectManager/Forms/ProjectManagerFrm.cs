@@ -10,29 +10,20 @@ using RaldaZa.QD2013.QdViewShare;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.WorkSpace;
 using RaldaZa.QD2013.WorkSpace.Forms;
-using RaldaZa.QD2013.WorkSpace.DockForms;
 using RaldaZa.QD2013.QDBusiness;
 
-using RaldaZa.QD2013.LabelMaker;
-using RaldaZa.QD2013.QDReportBusiness.Print;
 using RaldaZa.Framework.Core;
 using static RaldaZa.QD2013.ProjectManager.ShellApi;
 using RaldaZa.Framework.UIBase;
 using RaldaZa.QD2013.QDBusiness.Utils;
-using RaldaZa.QD2013.QDBusiness.FormulaBusiness;
 using Newtonsoft.Json.Linq;
 using RaldaZa.Framework.Dialog;
 using System.ComponentModel;
-using RaldaZa.QD2013.QDBusiness.Cache;
 using RaldaZa.QD2013.QDCommon;
 using static RaldaZa.Framework.Utils.AssemblyInformationHelper;
-using RaldaZa.Framework.cxGridExtension;
 using Newtonsoft.Json;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraTreeList;
-using RaldaZa.QD2013.ProjectManager.ModuleManage;
-using RaldaZa.QD2013.QDBusiness.ImportAndExport.ZJ;
-using RaldaZa.QD2013.ProjectManager.Helper;
 using Sorting.Comparers;
 
 namespace RaldaZa.QD2013.ProjectManager.Forms

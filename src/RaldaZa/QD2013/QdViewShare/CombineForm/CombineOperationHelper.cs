@@ -1,5 +1,4 @@
 using RaldaZa.QD2013.Excel.Core;
-using RaldaZa.QD2013.Excel.Function;
 using RaldaZa.QD2013.Model;
 using System.Collections.Generic;
 

@@ -4,23 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Excel.Core;
 using BrightIdeasSoftware;
-using RaldaZa.QD2013.QDBusiness.Cxtemplate;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.RationModel;
 using RaldaZa.QD2013.QdViewShare.ReplaceTemplet;
-using RaldaZa.QD2013.QDBusiness.Sample.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
-using RaldaZa.QD2013.Excel.Function;
 
-using RaldaZa.QD2013.QDBusiness.Sample.ItemHelper.ManagmentHelper;
 using RaldaZa.QD2013.DataProcess;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.Model.QDItem;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.DataService;
-using RaldaZa.QD2013.QDBusiness.Cxtemplate.ElementCheck;
-using RaldaZa.QD2013.QdViewShare.QDView;
 using RaldaZa.QD2013.QdViewShare.CombineForm;
 using RaldaZa.QD2013.QdViewShare.Common;
 

@@ -2,15 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Excel.Core;
-using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Element.E_XM;
-using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
-using RaldaZa.QD2013.QDBusiness.Element.E_XMHLItem;
 using RaldaZa.QD2013.QdViewShare.CombineForm;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem.HLItem;
-using RaldaZa.UIEPS.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 

@@ -4,7 +4,6 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdViewShare.Common;
 using RaldaZa.QD2013.QdViewShare.CombineForm;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QdViewShare.Fy;
 
 namespace RaldaZa.QD2013.QdViewShare.Common
 {

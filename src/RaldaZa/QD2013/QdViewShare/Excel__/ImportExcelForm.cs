@@ -2,18 +2,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Excel;
-using RaldaZa.QD2013.Excel.Core.ExcelContent;
-using RaldaZa.QD2013.Model.QDItem;
-using RaldaZa.QD2013.QDBusiness.Sample.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Workspace;
-using RaldaZa.QD2013.Excel.Core.ImportExcelSpecs;
-using RaldaZa.QD2013.Excel.ImportExcelSolution;
-using RaldaZa.QD2013.Excel.ImportExcelSolution.Consts;
-using RaldaZa.QD2013.Excel.ImportExcelSolution.GCQD;
 
 namespace RaldaZa.QD2013.QdViewShare.Excel导入
 {

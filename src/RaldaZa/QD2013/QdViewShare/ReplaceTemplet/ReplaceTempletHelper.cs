@@ -1,11 +1,6 @@
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Sample.RationModel;
-using RaldaZa.QD2013.QdViewShare.QDView;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.Model.QDItem;
 
 namespace RaldaZa.QD2013.QdViewShare.ReplaceTemplet
 {

@@ -1,21 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample.QDUtils;
 using BrightIdeasSoftware;
-using RaldaZa.QD2013.QDBusiness.Cxtemplate;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.DataProcess;
 using RaldaZa.QD2013.QdViewShare.Common;
-using RaldaZa.QD2013.Excel.Function;
 using RaldaZa.QD2013.Model.DataCenter;
-using RaldaZa.QD2013.QDBusiness.Sample;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Cxtemplate.GCQD;
 using RaldaZa.QD2013.QdViewShare.TreeBuilder;
 using RaldaZa.UIControl;
-using RaldaZa.QD2013.QDBusiness.Element.E_GC;
-using RaldaZa.UIEPS.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 

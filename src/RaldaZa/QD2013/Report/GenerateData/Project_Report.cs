@@ -2,14 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.ModelHelper;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
-using RaldaZa.QD2013.QDBusiness.DataStructure;
-using RaldaZa.QD2013.QDBusiness.SBSocket;
-using RaldaZa.QD2013.InstanceHelper;
-using RaldaZa.QD2013.QDBusiness.ProjectCreating;
 using ElementType = RaldaZa.QD2013.Model.ElementType;
-using RaldaZa.QD2013.InstanceModel;
 using ElementInfoDal = RaldaZa.QD2013.QDBusiness.DataBaseAccess.ElementInfoDal;
 
 namespace RaldaZa.QD2013.Report.GenerateData

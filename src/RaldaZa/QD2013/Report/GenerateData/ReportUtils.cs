@@ -1,6 +1,5 @@
 using System.Runtime.Serialization.Formatters.Binary;
 using RaldaZa.Framework.Core;
-using RaldaZa.Framework.UserInterface.DataControl;
 using RaldaZa.QD2013.Model;
 using ElementType = RaldaZa.QD2013.Model.ElementType;
 

@@ -1,13 +1,9 @@
 using System.Windows.Forms;
-using RaldaZa.QD2013.工程量.Helps;
 using RaldaZa.QD2013.Model;
 using DevExpress.XtraEditors;
-using RaldaZa.QD2013.工程量.Controls;
-using RaldaZa.QD2013.v3;
 using System.Windows.Forms.VisualStyles;
 using BrightIdeasSoftware;
 using RaldaZa.UIControl;
-using RaldaZa.QD2013.v3.ResourceImporter;
 using RaldaZa.QD2013.Properties;
 
 

@@ -3,7 +3,6 @@ using System.Xml.Linq;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
 
-using RaldaZa.QD2013.SettingContainer.BasePriceReader;
 using DevExpress.XtraTreeList.Columns;
 
 namespace RaldaZa.QD2013.工程概况.Common

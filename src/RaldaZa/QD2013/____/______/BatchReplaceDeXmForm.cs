@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
 using RaldaZa.QD2013.Model;
-using RaldaZa.DTGrid;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Nodes;
-using RaldaZa.QD2013.清单定额;
 
 namespace RaldaZa.QD2013.基础单价.右键菜单窗体
 {

@@ -5,7 +5,6 @@ using System.Xml.Linq;
 using BrightIdeasSoftware;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.TemplateCenter;
-using RaldaZa.QD2013.WorkArea.DataInterface;
 using RaldaZa.UIControl;
 using DevExpress.XtraTreeList.Columns;
 

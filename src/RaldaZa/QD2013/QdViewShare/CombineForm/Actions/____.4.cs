@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using RaldaZa.QD2013.QDBusiness.Sample;
 using RaldaZa.QD2013.Excel.Core;
-using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Sample.ItemHelper.Action;
 
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
