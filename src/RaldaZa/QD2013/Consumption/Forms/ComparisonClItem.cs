@@ -7,5 +7,12 @@ namespace RaldaZa.QD2013.Consumption.Forms
     /// </summary>
     public class ComparisonClItem : Comparer<IMaterialData>
     {
+        /// <summary>
+        /// Nothing in the code says which of a material's fields orders it.
+        /// </summary>
+        public override int Compare(IMaterialData x, IMaterialData y)
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

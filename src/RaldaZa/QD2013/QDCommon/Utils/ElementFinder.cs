@@ -20,5 +20,38 @@ namespace RaldaZa.QD2013.QDCommon.Utils
     /// both be held.
     /// </summary>
     private readonly Dictionary<string, TElement> _elementDic;
+
+    public ElementFinder(Func<TElement, string> func)
+    {
+      _func = func;
+      _elementDic = new Dictionary<string, TElement>();
+    }
+
+    public void AddItem(IEnumerable<TElement> clItems)
+    {
+      foreach (TElement clItem in clItems)
+        AddItem(clItem);
+    }
+
+    public void AddItem(TElement clItem)
+    {
+      _elementDic[_func(clItem)] = clItem;
+    }
+
+    public void RemoveItem(TElement clItem, string code = "")
+    {
+      _elementDic.Remove(string.IsNullOrEmpty(code) ? _func(clItem) : code);
+    }
+
+    public TElement FinItem(string hashcode)
+    {
+      TElement element;
+      return _elementDic.TryGetValue(hashcode, out element) ? element : default(TElement);
+    }
+
+    public void Clear()
+    {
+      _elementDic.Clear();
+    }
   }
 }

@@ -46,5 +46,12 @@ namespace RaldaZa.QD2013.Report.GenerateData
         internal StartGc StartMode = StartGc.Project;
         internal ElementType ElementKind = ElementType.Project;
 
+        /// <summary>
+        /// The fields hold nothing to release.
+        /// </summary>
+        public virtual void Dispose()
+        {
+        }
+
     }
 }

@@ -16,5 +16,69 @@ namespace RaldaZa.QD2013.Report.GenerateData
         /// IDisposable.
         /// </summary>
         private OleDbConnection m_conn;
+
+        public void Cancel()
+        {
+            sqllist.Clear();
+        }
+
+        public void Add()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Plush()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Post(string tablename)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearFields()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ClearTable(string tableName)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int GetMaxId(string tbName, string idFieldName)
+        {
+            throw new NotSupportedException();
+        }
+
+        public HashSet<string> GetTableColomuns(string tableName)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void DoPost(string sql)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void AddFields(string tableName, IEnumerable<NField> fields)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool IsExistTable(string tablename)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Dispose()
+        {
+            if (m_conn != null)
+            {
+                m_conn.Dispose();
+                m_conn = null;
+            }
+        }
     }
 }

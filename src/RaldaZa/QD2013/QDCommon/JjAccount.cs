@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.QDCommon
+{
+    public class JjAccount
+    {
+    }
+}

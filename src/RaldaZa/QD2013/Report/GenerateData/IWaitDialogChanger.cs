@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.Report.GenerateData
+{
+    public interface IWaitDialogChanger
+    {
+    }
+}
