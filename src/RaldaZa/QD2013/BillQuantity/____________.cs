@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using QD2505.Model;
 
 
 namespace RaldaZa.QD2013.BillQuantity

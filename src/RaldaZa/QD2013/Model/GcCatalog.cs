@@ -8,5 +8,9 @@ namespace RaldaZa.QD2013.Model
     [Serializable]
     public class GcCatalog : GcBase
     {
+        /// <summary>
+        /// The empty catalog that stands for no selection.
+        /// </summary>
+        public static readonly GcCatalog None = new GcCatalog();
     }
 }
