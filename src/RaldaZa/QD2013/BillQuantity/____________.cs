@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QdViewShare.基础数据导航;
 using RaldaZa.UIControl;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Columns;

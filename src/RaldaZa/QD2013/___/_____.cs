@@ -1,6 +1,7 @@
 using BrightIdeasSoftware;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Excel.Core;
+using RaldaZa.QD2013.取费设置.WSUserYunService;
 
 
 using System.Windows.Forms;

@@ -1,5 +1,6 @@
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.取费设置.WSUserYunService;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.Common;
+using RaldaZa.QD2013.工程量.右键菜单窗体;
 
 namespace RaldaZa.QD2013.工程量.Controls
 {
