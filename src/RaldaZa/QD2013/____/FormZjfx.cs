@@ -3,6 +3,7 @@ using BrightIdeasSoftware;
 using RaldaZa.QD2013.Common;
 using RaldaZa.QD2013.Excel.Core;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.PrjCalc;
 using RaldaZa.QD2013.Properties;
 using RaldaZa.UIControl;
 using DevExpress.XtraEditors.Repository;

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.Data.Core.Entry;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;

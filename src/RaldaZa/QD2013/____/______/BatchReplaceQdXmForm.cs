@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.Data.Core.Entry;
 using DevExpress.XtraTreeList.Columns;
 using System.Windows.Forms;
 

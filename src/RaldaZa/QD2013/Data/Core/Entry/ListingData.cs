@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.Data.Core.Entry
+{
+    public class ListingData
+    {
+    }
+}
