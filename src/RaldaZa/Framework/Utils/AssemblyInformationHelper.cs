@@ -1,0 +1,6 @@
+namespace RaldaZa.Framework.Utils
+{
+    public static class AssemblyInformationHelper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.WorkSpace.Controls
+{
+    public class ProjectModuleSelection
+    {
+    }
+}
