@@ -49,5 +49,27 @@ namespace RaldaZa.QD2013.QdViewShare.Common
         private readonly DataRowCollection rowCollection;
 
         private Button btnCancel;
+
+        public string ActionName
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step prepares.
+        /// </summary>
+        public void CombineFormInit()
+        {
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step does.
+        /// </summary>
+        public void DoAction()
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

@@ -47,5 +47,21 @@ namespace RaldaZa.QD2013.QdViewShare.Common
             get;
             set;
         }
+
+        /// <summary>
+        /// Nothing in the code says what this step prepares.
+        /// </summary>
+        public void CombineFormInit()
+        {
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step does.
+        /// </summary>
+        public void DoAction()
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

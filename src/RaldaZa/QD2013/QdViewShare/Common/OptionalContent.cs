@@ -1,0 +1,6 @@
+namespace RaldaZa.QD2013.QdViewShare.Common
+{
+    public class OptionalContent
+    {
+    }
+}
