@@ -34,6 +34,15 @@ namespace RaldaZa.QD2013.取费设置 {
         /// 工程列表
         /// </summary>
         public List<GcProp> GcPropList { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get; }
+
+        /// <summary>
+        /// Virtual so a derived form supplies the fee table it shows; FeeConfigForm overrides it.
+        /// </summary>
+        public virtual FyTable FyTableSource { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get; }
+        /// <summary>
+        /// Virtual for the same reason, naming the rate table.
+        /// </summary>
+        public virtual FlTable FlTable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get; }
     }
     #endregion BaseFeeConfigForm
 
