@@ -1,4 +1,3 @@
-using RaldaZa.CoreTech.Platform.DataAccess;
 using RaldaZa.Framework;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.取费设置.WSUserYunService;

@@ -2,15 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RaldaZa.QD2013.Excel.Core;
-using RaldaZa.QD2013.QDBusiness.Sample.ClitemModel;
 using RaldaZa.QD2013.Model;
-using RaldaZa.QD2013.QDBusiness.Sample.FacadeItem.QDUtils;
-using RaldaZa.QD2013.QDBusiness.Element.E_XM;
-using RaldaZa.QD2013.QDBusiness.Sample.HLCatalog;
-using RaldaZa.QD2013.QDBusiness.Element.E_XMHLItem;
 using RaldaZa.QD2013.QdViewShare.CombineForm;
-using RaldaZa.QD2013.QDBusiness.Sample.LSItem.HLItem;
-using RaldaZa.UIEPS.UIControl;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 
@@ -50,6 +43,26 @@ namespace RaldaZa.QD2013.QdViewShare.Common
         private TreeListColumn treeListColumn1;
         private TreeListColumn treeListColumn7;
 
-        
+        public string ActionName
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step prepares.
+        /// </summary>
+        public void CombineFormInit()
+        {
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step does.
+        /// </summary>
+        public void DoAction()
+        {
+            throw new System.NotSupportedException();
+        }
     }
 }

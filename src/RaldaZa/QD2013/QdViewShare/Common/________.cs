@@ -4,7 +4,6 @@ using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QdViewShare.Common;
 using RaldaZa.QD2013.QdViewShare.CombineForm;
 using RaldaZa.QD2013.QDCommon;
-using RaldaZa.QD2013.QdViewShare.Fy;
 
 namespace RaldaZa.QD2013.QdViewShare.Common
 {
@@ -47,6 +46,22 @@ namespace RaldaZa.QD2013.QdViewShare.Common
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step prepares.
+        /// </summary>
+        public void CombineFormInit()
+        {
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nothing in the code says what this step does.
+        /// </summary>
+        public void DoAction()
+        {
+            throw new System.NotSupportedException();
         }
     }
 }
