@@ -165,7 +165,9 @@ namespace RaldaZa.QD2013.Model
         [Description("消耗量")]
         Hl = 128,
         [Description("目录")]
-        GcCatalog = 256
+        GcCatalog = 256,
+        [Description("工程")]
+        Project = 512
     }
 
     public enum EnumerableType

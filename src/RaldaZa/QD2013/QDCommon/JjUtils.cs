@@ -9,6 +9,8 @@ using System.Management;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 
 namespace RaldaZa.QD2013.QDCommon

@@ -11,6 +11,7 @@ using RaldaZa.QD2013.Serialization.Jszs;
 using RaldaZa.QD2013.DataCenter;
 using System.Dynamic;
 using System.Linq;
+using RaldaZa.QD2013.Data.Entity.MModel;
 
 namespace RaldaZa.QD2013.Excel.Core
 {

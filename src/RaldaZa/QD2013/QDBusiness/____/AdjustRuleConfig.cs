@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDCommon;
+using RaldaZa.Utils;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.QDBusiness.自动调价

@@ -1,4 +1,5 @@
 using RaldaZa.QD2013.Model;
+using RaldaZa.Utils;
 using System.Collections.Generic;
 using RaldaZa.QD2013.QDBusiness;
 

@@ -4,6 +4,7 @@ using RaldaZa.Framework.Common;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.Utils;
 using RaldaZa.QD2013.QDCommon;
+using RaldaZa.Utils;
 using RaldaZa.QD2013.QDCommon.Utils;
 
 namespace RaldaZa.QD2013.QDBusiness.文件类型转换

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
+using DevExpress.Spreadsheet;
 using ElementType = RaldaZa.QD2013.Model.ElementType;
 using ElementInfoDal = RaldaZa.QD2013.QDBusiness.DataBaseAccess.ElementInfoDal;
 

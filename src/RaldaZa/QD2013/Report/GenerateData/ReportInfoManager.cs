@@ -1,5 +1,6 @@
 using RaldaZa.Framework.Core;
 using RaldaZa.QD2013.Model;
+using RaldaZa.QD2013.QDBusiness.DataBaseAccess;
 using RaldaZa.QD2013.QDCommon;
 using System;
 using System.IO;

@@ -1,0 +1,9 @@
+namespace RaldaZa.QD2013.QDBusiness.DataBaseAccess
+{
+    /// <summary>
+    /// Data access of the element information a report reads.
+    /// </summary>
+    public class ElementInfoDal
+    {
+    }
+}
