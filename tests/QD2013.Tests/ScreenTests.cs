@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
 using QdAnalyzeReport;
 using RaldaZa.Framework.UIBase.Base;
 using RaldaZa.QD2013;
+using RaldaZa.QD2013.BillQuantity;
 using RaldaZa.QD2013.Model;
 using RaldaZa.QD2013.基础单价;
 using RaldaZa.QD2013.基础单价.右键菜单窗体;
@@ -128,6 +130,30 @@ namespace QD2013.Tests
             finally
             {
                 BaseForm.EnableOpacityChanged -= counter;
+            }
+        }
+
+        [Fact]
+        public void BillQuantityGettersReadTheFocusedItemAndTheRationCombo()
+        {
+            using (BillQuantityForm form = new BillQuantityForm())
+            {
+                XmItem item = new XmItem();
+                TreeListNode catalogNode = new TreeListNode { Tag = "catalog" };
+                TreeListNode itemNode = new TreeListNode { Tag = item };
+                form.tlItems.Nodes.AddRange(new TreeNode[] { catalogNode, itemNode });
+
+                form.tlItems.FocusedNode = catalogNode;
+                Assert.Null(form.ActiveTopXmNode);
+                form.tlItems.FocusedNode = itemNode;
+                Assert.Same(item, form.ActiveTopXmNode);
+                Assert.Equal(new[] { item }, form.AllXmList);
+
+                form.cboRationSelector.Items.AddRange(new object[] { "无", "附加" });
+                form.cboRationSelector.SelectedIndex = 0;
+                Assert.Null(form.RationName);
+                form.cboRationSelector.SelectedIndex = 1;
+                Assert.Equal("附加", form.RationName);
             }
         }
     }

@@ -280,6 +280,19 @@ namespace RaldaZa.QD2013.BillQuantity
         public static extern IntPtr GetFocus();
 
         /// <summary>
+        /// Creates the item tree and the toolbar combos that the getters below read.
+        /// </summary>
+        public BillQuantityForm()
+        {
+            tlItems = new cxTreeListPlus();
+            tlItems.Dock = DockStyle.Fill;
+            cboRationSelector = new ToolStripComboBox();
+            cboZJFS = new ToolStripComboBox();
+            Controls.Add(tlItems);
+            Controls.Add(new ToolStrip(new ToolStripItem[] { cboRationSelector, cboZJFS }));
+        }
+
+        /// <summary>
         /// 获取工程项目列表
         /// </summary>
         public List<XmItem> AllXmList
