@@ -154,6 +154,7 @@ namespace QD2013.Tests
                 Assert.Null(form.RationName);
                 form.cboRationSelector.SelectedIndex = 1;
                 Assert.Equal("附加", form.RationName);
+                Assert.Same(GcCatalog.None, form.SelectCatalog);
             }
         }
     }

@@ -9,12 +9,12 @@ namespace RaldaZa.QD2013.BillQuantity
     public static class BillQuantityExtensions
     {
         /// <summary>
-        /// The catalog a pricing-method text names. No code defines a catalog under a text, so
-        /// every text gives GcCatalog.None.
+        /// The catalog a pricing-method text names. Nothing in the program defines a catalog
+        /// under a text, so there is nothing to look the text up in.
         /// </summary>
         public static GcCatalog ToXmCatalog(this string text)
         {
-            return GcCatalog.None;
+            throw new System.NotSupportedException();
         }
 
         /// <summary>

@@ -280,16 +280,15 @@ namespace RaldaZa.QD2013.BillQuantity
         public static extern IntPtr GetFocus();
 
         /// <summary>
-        /// Creates the item tree and the toolbar combos that the getters below read.
+        /// Creates the item tree and the ration combo that the getters below read.
         /// </summary>
         public BillQuantityForm()
         {
             tlItems = new cxTreeListPlus();
             tlItems.Dock = DockStyle.Fill;
             cboRationSelector = new ToolStripComboBox();
-            cboZJFS = new ToolStripComboBox();
             Controls.Add(tlItems);
-            Controls.Add(new ToolStrip(new ToolStripItem[] { cboRationSelector, cboZJFS }));
+            Controls.Add(new ToolStrip(new ToolStripItem[] { cboRationSelector }));
         }
 
         /// <summary>
