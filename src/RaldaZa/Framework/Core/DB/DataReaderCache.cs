@@ -1,12 +1,12 @@
-using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using System.Reflection;
+using System.Linq;
+using Dapper;
 
 namespace RaldaZa.Framework.Core.DB
 {
     /// <summary>
-    /// Rows of one SQLite file read into T (columns to the writable properties of the same name),
+    /// Rows of one SQLite file read into T by Dapper (columns to the properties of the same name),
     /// one list per query, read once and then kept.
     /// </summary>
     public class DataReaderCache<T> where T : new()
@@ -24,24 +24,8 @@ namespace RaldaZa.Framework.Core.DB
         {
             List<T> list;
             if (lists.TryGetValue(sql, out list)) return list;
-            list = new List<T>();
             using (var conn = new SQLiteConnection("Data Source=" + dbPath + ";FailIfMissing=True"))
-            {
-                conn.Open();
-                using (var cmd = new SQLiteCommand(sql, conn))
-                using (var reader = cmd.ExecuteReader())
-                    while (reader.Read())
-                    {
-                        var item = new T();
-                        for (int i = 0; i < reader.FieldCount; i++)
-                        {
-                            PropertyInfo p = typeof(T).GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                            if (p != null && p.CanWrite && !reader.IsDBNull(i))
-                                p.SetValue(item, Convert.ChangeType(reader.GetValue(i), p.PropertyType));
-                        }
-                        list.Add(item);
-                    }
-            }
+                list = conn.Query<T>(sql).ToList();
             lists.Add(sql, list);
             return list;
         }
