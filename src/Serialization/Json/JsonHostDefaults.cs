@@ -4,19 +4,21 @@ namespace Serialization.Json
 {
     partial class JsonHostDefaults : IJsonHost
     {
+        private static readonly global::Json.Host.JsonHost host = new global::Json.Host.JsonHost();
+
         public string Write(object value, bool indented = false)
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject(value, indented ? Newtonsoft.Json.Formatting.Indented : Newtonsoft.Json.Formatting.None);
+            return host.Write(value, indented);
         }
 
         public object Read(string json, System.Type type)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject(json, type);
+            return host.Read(json, type);
         }
 
         public object Convert(object obj, System.Type targetType)
         {
-            return Read(Write(obj), targetType);
+            return host.Convert(obj, targetType);
         }
     }
 }
