@@ -2,6 +2,8 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using RaldaZa.Framework.Helper;
 using RaldaZa.QD2013.Base;
 using RaldaZa.QD2013.Data.Core.Standard;
@@ -59,6 +61,20 @@ namespace QD2013.Tests
         }
 
         [Fact]
+        public void MaterialListIsReadOnceWhenThreadsReadItTogether()
+        {
+            var cache = new ClkCache("Rcj17Cache");
+            var barrier = new Barrier(4);
+            var reads = Enumerable.Range(0, 4).Select(i => Task.Factory.StartNew(() =>
+            {
+                barrier.SignalAndWait();
+                return cache.GetList("cLiezhen");
+            }, TaskCreationOptions.LongRunning)).ToArray();
+
+            Assert.All(reads, read => Assert.Same(reads[0].Result, read.Result));
+        }
+
+        [Fact]
         public void CachesHandOutOneBllPerPathAndOneClkCachePerName()
         {
             string a = NewFile(".zad", "create table RationCatalog (id integer primary key, name text, parentId integer, sort integer)");
@@ -83,6 +99,7 @@ namespace QD2013.Tests
             RationBll bll = ConvertHelper.GenerateRationBll(src);
             Assert.True(File.Exists(dest));
             Assert.Contains(typeof(RationBll).FullName, bll.Properties["Class"]);
+            Assert.Null(bll.mRationCatalogBll.GetCbMc());
             Assert.Null(ConvertHelper.GenerateRationBll(src));
             File.Delete(dest);
 
@@ -103,6 +120,9 @@ namespace QD2013.Tests
             Assert.Equal("土建", bll.mRationCatalogBll.GetCbMc().Trim());
             Assert.Contains("\"value\":\" 土建 \"", bll.Properties["Class"]);
             Assert.Equal(1L, Scalar(made, "select count(*) from Ration"));
+
+            Exec(made, "update Properties set value = 'old' where key = 'Class'");
+            Assert.Contains("\"value\":\" 土建 \"", ConvertHelper.GenerateRationBll(made).Properties["Class"]);
 
             string empty = NewFile(".zad", "create table RationCatalog (id integer primary key, name text, parentId integer, sort integer)");
             Assert.Null(ConvertHelper.GenerateRationBll(empty));

@@ -47,6 +47,18 @@ namespace QD2013.Tests
         }
 
         [Fact]
+        public void BaseInfoStoreLivesBesideTheProgram()
+        {
+            typeof(DbDalInfo).TypeInitializer.Invoke(null, null);
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Library.db");
+            Assert.Equal(path, DbDalInfo.DbPath);
+            File.Delete(path);
+
+            new DBInfoBll();
+            Assert.True(File.Exists(path));
+        }
+
+        [Fact]
         public void ALibraryWithAPasswordDoesNotOpenAndSaysSo()
         {
             DbDalInfo.DbPath = NewDbFile();

@@ -20,9 +20,13 @@ namespace QD2013.Tests
                 IRow row = sheet.CreateRow(r);
                 for (int c = 0; c < rows[r].Length; c++)
                 {
-                    row.CreateCell(c).SetCellValue(rows[r][c]);
+                    if (rows[r][c].StartsWith("="))
+                        row.CreateCell(c).SetCellFormula(rows[r][c].Substring(1));
+                    else
+                        row.CreateCell(c).SetCellValue(rows[r][c]);
                 }
             }
+            workbook.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll();
             if (workbook is XSSFWorkbook)
             {
                 sheet.AddMergedRegion(new CellRangeAddress(5, 6, 3, 3));
@@ -45,11 +49,13 @@ namespace QD2013.Tests
                 new[] { "1", "010101001", "平整场地", "m2", "100" },
                 new[] { SheetHelper.ContinueIdent, "", "（人工）" },
                 new[] { "2", "010101002", "挖土方", "m3", "50" },
-                new[] { "3", "010101003", "挖基坑", "", "20" });
+                new[] { "3", "010101003", "挖基坑", "", "20" },
+                new string[0],
+                new[] { "4", "010101004", "回填土", "m3", "=12.5*4*0.1" });
             var helper = new SheetHelper(path);
 
             List<jsData> items = new List<jsData>(helper.Sheet2Jsonables("清单"));
-            Assert.Equal(4, items.Count);
+            Assert.Equal(5, items.Count);
             Assert.Equal(true, items[0]["IsCatalog"]);
             Assert.Equal("土石方工程", items[0]["MC"]);
             Assert.Equal(false, items[1]["IsCatalog"]);
@@ -57,6 +63,7 @@ namespace QD2013.Tests
             Assert.Equal("m3", items[3]["DW"]);
             Assert.Equal("20", items[3]["GCL"]);
             Assert.False(items[1].ContainsKey("备注"));
+            Assert.Equal("5", items[4]["GCL"]);
 
             List<dynamic> entities = new List<dynamic>(helper.Sheet2Entities("清单"));
             Assert.Equal("010101001", (string)entities[1].BH);
@@ -70,7 +77,7 @@ namespace QD2013.Tests
                 new[] { "编号", "名称", "单位", "单价" },
                 new[] { "0101001", "水泥", "t", "350.5" },
                 new string[0],
-                new[] { "0101002", "砂", "m3", "80" });
+                new[] { "0101002", "砂", "m3", "=400*1.05" });
             new WorkbookHelper(path);
 
             var datas = SheetHelper.Excel2MaterialDatas();
@@ -79,6 +86,7 @@ namespace QD2013.Tests
             Assert.Equal("水泥", datas[0].MC);
             Assert.Equal(350.5, datas[0].DJ);
             Assert.Equal("0101002", datas[1].BH);
+            Assert.Equal(420, datas[1].DJ);
             File.Delete(path);
         }
     }

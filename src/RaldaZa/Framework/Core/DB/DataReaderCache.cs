@@ -7,7 +7,7 @@ namespace RaldaZa.Framework.Core.DB
 {
     /// <summary>
     /// Rows of one SQLite file read into T by Dapper (columns to the properties of the same name),
-    /// one list per query, read once and then kept.
+    /// one list per query, read once and then kept; safe when several threads read one cache.
     /// </summary>
     public class DataReaderCache<T> where T : new()
     {
@@ -22,12 +22,15 @@ namespace RaldaZa.Framework.Core.DB
 
         public List<T> Read(string sql)
         {
-            List<T> list;
-            if (lists.TryGetValue(sql, out list)) return list;
-            using (var conn = new SQLiteConnection("Data Source=" + dbPath + ";FailIfMissing=True"))
-                list = conn.Query<T>(sql).ToList();
-            lists.Add(sql, list);
-            return list;
+            lock (lists)
+            {
+                List<T> list;
+                if (lists.TryGetValue(sql, out list)) return list;
+                using (var conn = new SQLiteConnection("Data Source=" + dbPath + ";FailIfMissing=True"))
+                    list = conn.Query<T>(sql).ToList();
+                lists.Add(sql, list);
+                return list;
+            }
         }
     }
 }

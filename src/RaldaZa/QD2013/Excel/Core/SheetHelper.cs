@@ -229,6 +229,10 @@ namespace RaldaZa.QD2013.Excel.Core
                     }
                     continue;
                 }
+                if (FieldItemHashtable.Keys.All(c => CellText(r, c).Length == 0))
+                {
+                    continue;
+                }
                 if (ident != CatalogIdent && _drxz > 0 && dataRows == _drxz)
                 {
                     break;
@@ -278,8 +282,7 @@ namespace RaldaZa.QD2013.Excel.Core
                 r = range.FirstRow;
                 c = range.FirstColumn;
             }
-            ICell cell = Sheet.GetRow(r)?.GetCell(c);
-            return cell == null ? "" : cell.ToString().Trim();
+            return WorkbookHelper.CellText(Sheet.GetRow(r)?.GetCell(c));
         }
 
         #region Class模式

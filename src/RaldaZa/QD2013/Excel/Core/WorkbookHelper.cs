@@ -90,8 +90,7 @@ namespace RaldaZa.QD2013.Excel.Core
                 bool hasValue = false;
                 foreach (var column in columns)
                 {
-                    ICell cell = row.GetCell(column.Key);
-                    string text = cell == null ? "" : cell.ToString().Trim();
+                    string text = CellText(row.GetCell(column.Key));
                     if (text.Length == 0)
                     {
                         continue;
@@ -103,6 +102,32 @@ namespace RaldaZa.QD2013.Excel.Core
                 {
                     yield return item;
                 }
+            }
+        }
+
+        /// <summary>
+        /// 单元格文字；公式格取其计算结果（数值或文字）
+        /// </summary>
+        internal static string CellText(ICell cell)
+        {
+            if (cell == null)
+            {
+                return "";
+            }
+            if (cell.CellType != CellType.Formula)
+            {
+                return cell.ToString().Trim();
+            }
+            switch (cell.CachedFormulaResultType)
+            {
+                case CellType.Numeric:
+                    return cell.NumericCellValue.ToString();
+                case CellType.String:
+                    return cell.StringCellValue.Trim();
+                case CellType.Boolean:
+                    return cell.BooleanCellValue.ToString();
+                default:
+                    return "";
             }
         }
     }

@@ -27,7 +27,18 @@ namespace RaldaZa.QD2013.Data.Core.Standard
         /// <summary>
         /// The library's properties (table Properties), written with it by SaveToDisk.
         /// </summary>
-        public Dictionary<string, string> Properties = new Dictionary<string, string>();
+        public PropertyTable Properties = new PropertyTable();
+
+        /// <summary>
+        /// Properties by key; Add sets a key that is there already, as the table's "insert or replace" does.
+        /// </summary>
+        public class PropertyTable : Dictionary<string, string>
+        {
+            public new void Add(string key, string value)
+            {
+                this[key] = value;
+            }
+        }
 
         private RationBll(string path)
         {
@@ -49,11 +60,16 @@ namespace RaldaZa.QD2013.Data.Core.Standard
         }
 
         /// <summary>
-        /// A new, empty ration library (in a temporary file until SaveToDisk).
+        /// A new, empty ration library (in a temporary file until SaveToDisk), with the tables of a ration library.
         /// </summary>
         public static RationBll NewRationBll()
         {
-            return new RationBll(Path.GetTempFileName());
+            string path = Path.GetTempFileName();
+            var empty = new SqLiteDbHelper(path, null);
+            empty.ExecuteNonQuery("create table RationCatalog (id integer primary key, code text, name text, parentId integer, sort integer, remark text)");
+            empty.ExecuteNonQuery("create table Ration (id integer primary key, bh text, mc text, dw text, idx integer)");
+            empty.Close();
+            return new RationBll(path);
         }
 
         /// <summary>

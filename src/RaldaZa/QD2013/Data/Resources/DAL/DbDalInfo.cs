@@ -6,6 +6,7 @@ using System.Data.SQLite;
 using System.Linq;
 using RaldaZa.QD2013.Data.Common;
 using RaldaZa.QD2013.Data.Common.Utils;
+using RaldaZa.Framework.Helper;
 
 namespace RaldaZa.QD2013.Data.Resources.DAL
 {
@@ -22,7 +23,7 @@ namespace RaldaZa.QD2013.Data.Resources.DAL
         /// <summary>
         /// 当前基础信息库 (the setting LibraryDb until the program opens another library)
         /// </summary>
-        public static string DbPath = ConfigurationManager.AppSettings["LibraryDb"];
+        public static string DbPath = FileHelper.MapPath(ConfigurationManager.AppSettings["LibraryDb"]);
 
         /// <summary>
         /// 表结构
