@@ -121,8 +121,10 @@ namespace QD2013.Tests
             Assert.Contains("\"value\":\" 土建 \"", bll.Properties["Class"]);
             Assert.Equal(1L, Scalar(made, "select count(*) from Ration"));
 
-            Exec(made, "update Properties set value = 'old' where key = 'Class'");
-            Assert.Contains("\"value\":\" 土建 \"", ConvertHelper.GenerateRationBll(made).Properties["Class"]);
+            string written = NewFile(".zad", "create table RationCatalog (id integer primary key, name text, parentId integer, sort integer);" +
+                                             "insert into RationCatalog values (1, '安装', null, 1);" +
+                                             "create table Properties ([key] text primary key, [value] text); insert into Properties values ('Class', 'old')");
+            Assert.Contains("\"value\":\"安装\"", ConvertHelper.GenerateRationBll(written).Properties["Class"]);
 
             string empty = NewFile(".zad", "create table RationCatalog (id integer primary key, name text, parentId integer, sort integer)");
             Assert.Null(ConvertHelper.GenerateRationBll(empty));
