@@ -5,10 +5,6 @@ namespace DevExpress.Utils
 {
     public class ToolTipController : Component
     {
-        public ToolTipController()
-        {
-        }
-
         public ToolTipController(IContainer container)
         {
             container.Add(this);

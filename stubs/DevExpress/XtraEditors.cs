@@ -6,10 +6,6 @@ namespace DevExpress.XtraEditors
 {
     public class StyleController : Component
     {
-        public StyleController()
-        {
-        }
-
         public StyleController(IContainer container)
         {
             container.Add(this);

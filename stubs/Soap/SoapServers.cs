@@ -9,8 +9,6 @@ namespace StandIns.Soap
 {
     public class SoapServers : IDisposable
     {
-        public readonly PriceService Price = new PriceService();
-        public readonly UserYunService Files = new UserYunService();
         public readonly YJBAServer Filing = new YJBAServer();
         readonly List<ServiceHost> hosts = new List<ServiceHost>();
 
@@ -20,8 +18,8 @@ namespace StandIns.Soap
             ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             foreach (ChannelEndpointElement endpoint in client.Endpoints)
             {
-                SoapService service = endpoint.Contract == "XxjServiceReference.CloudWebServicesSoap" ? Price
-                    : endpoint.Contract == "WSUserYunService.WSUserYunSoap" ? Files
+                SoapService service = endpoint.Contract == "XxjServiceReference.CloudWebServicesSoap" ? new PriceService()
+                    : endpoint.Contract == "WSUserYunService.WSUserYunSoap" ? new UserYunService()
                     : endpoint.Contract == "YJBAService.YJBAServerSoap" ? (SoapService)Filing : null;
                 if (service == null)
                     continue;

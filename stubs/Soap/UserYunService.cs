@@ -1,4 +1,4 @@
-// Stand-in for the user cloud-file service (WSUserYunSoap): keeps each user's files by class, and the feedback it is sent.
+// Stand-in for the user cloud-file service (WSUserYunSoap): keeps each user's files by class.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ using System.Xml.Linq;
 
 namespace StandIns.Soap
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
     public class UserYunService : SoapService
     {
         public class YunFile
@@ -19,7 +19,6 @@ namespace StandIns.Soap
         readonly Dictionary<string, Guid> fileClasses = new Dictionary<string, Guid>();
         readonly List<YunFile> files = new List<YunFile>();
         int lastFileID;
-        public readonly List<string> FeedBacks = new List<string>();
 
         public UserYunService() : base("http://tempuri.org/")
         {
@@ -30,6 +29,8 @@ namespace StandIns.Soap
             // The user the YunSoapHeader names owns the files.
             int index = headers.FindHeader("YunSoapHeader", "http://tempuri.org/");
             string user = index < 0 ? null : Value(Read(headers.GetReaderAtHeader(index)), "UserName");
+            if (string.IsNullOrEmpty(user))
+                throw new FaultException("The YunSoapHeader has no UserName.");
             YunFile file;
             switch (operation)
             {
@@ -55,9 +56,6 @@ namespace StandIns.Soap
                 case "FileDelete":
                     file = files.FirstOrDefault(f => f.UserName == user && f.FileID == Int(body, "FileID"));
                     return file != null && files.Remove(file) ? 1 : 0;
-                case "FeedBack":
-                    FeedBacks.Add(user + ": " + Value(body, "Content"));
-                    return FeedBacks.Count;
             }
             throw new NotSupportedException(operation);
         }

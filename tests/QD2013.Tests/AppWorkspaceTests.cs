@@ -18,6 +18,7 @@ namespace QD2013.Tests
 
                 Assert.Same(appWorkspace.MainMenuStrip, controls.OfType<MenuStrip>().Single());
                 Assert.NotEmpty(appWorkspace.MainMenuStrip.Items);
+                Assert.All(appWorkspace.MainMenuStrip.Items.Cast<ToolStripItem>(), item => Assert.NotEmpty(item.Text));
                 Assert.Contains(appWorkspace.tsrMain, controls);
                 Assert.NotEmpty(appWorkspace.tsrMain.Items);
                 Assert.NotEmpty(controls.OfType<StatusStrip>().Single().Items);

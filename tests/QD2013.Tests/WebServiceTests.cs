@@ -60,6 +60,13 @@ namespace QD2013.Tests
                 YunWorkSpace.WSUserYunSoapClient workSpace = new YunWorkSpace.WSUserYunSoapClient();
                 Assert.Equal("内容", workSpace.FileDownLoad(new Yun.FileDownLoadRequest { YunSoapHeader = header, FileID = fileID }).FileDownLoadResult);
 
+                Yun.YunSoapHeader other = new Yun.YunSoapHeader { UserName = "u2", PassWord = "p" };
+                Assert.Equal("[]", workSpace.FileGetList(new Yun.FileGetListRequest { YunSoapHeader = other, FileClassID = classID }).FileGetListResult);
+                Assert.Null(workSpace.FileDownLoad(new Yun.FileDownLoadRequest { YunSoapHeader = other, FileID = fileID }).FileDownLoadResult);
+                Assert.Equal(0, workSpace.FileDelete(new Yun.FileDeleteRequest { YunSoapHeader = other, FileID = fileID }).FileDeleteResult);
+                FaultException noUser = Assert.ThrowsAny<FaultException>(() => client.FileGetList(new Yun.FileGetListRequest { YunSoapHeader = new Yun.YunSoapHeader(), FileClassID = classID }));
+                Assert.Contains("no UserName", noUser.Message);
+
                 Assert.Equal(1, client.FileDelete(new Yun.FileDeleteRequest { YunSoapHeader = header, FileID = fileID }).FileDeleteResult);
                 Assert.Equal("[]", client.FileGetList(new Yun.FileGetListRequest { YunSoapHeader = header, FileClassID = classID }).FileGetListResult);
                 Assert.Null(client.FileDownLoad(new Yun.FileDownLoadRequest { YunSoapHeader = header, FileID = fileID }).FileDownLoadResult);

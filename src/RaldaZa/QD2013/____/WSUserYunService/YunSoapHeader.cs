@@ -5,6 +5,7 @@ namespace RaldaZa.QD2013.取费设置.WSUserYunService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://tempuri.org/")]
     public class YunSoapHeader : object, System.ComponentModel.INotifyPropertyChanged
     {
         private string userNameField;
@@ -12,6 +13,7 @@ namespace RaldaZa.QD2013.取费设置.WSUserYunService
         private string passWordField;
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 0)]
         public string UserName
         {
             get { return this.userNameField; }
@@ -19,6 +21,7 @@ namespace RaldaZa.QD2013.取费设置.WSUserYunService
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
         public string PassWord
         {
             get { return this.passWordField; }
