@@ -1,4 +1,4 @@
-// Stand-in for the user cloud-file service (WSUserYunSoap): keeps each user's files by class.
+// Stand-in for the user cloud-file service (WSUserYunSoap): keeps each user's files by class, and the feedback it is sent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +19,7 @@ namespace StandIns.Soap
         readonly Dictionary<string, Guid> fileClasses = new Dictionary<string, Guid>();
         readonly List<YunFile> files = new List<YunFile>();
         int lastFileID;
+        readonly List<string> feedBacks = new List<string>();
 
         public UserYunService() : base("http://tempuri.org/")
         {
@@ -56,6 +57,9 @@ namespace StandIns.Soap
                 case "FileDelete":
                     file = files.FirstOrDefault(f => f.UserName == user && f.FileID == Int(body, "FileID"));
                     return file != null && files.Remove(file) ? 1 : 0;
+                case "FeedBack":
+                    feedBacks.Add(user + ": " + Value(body, "Content"));
+                    return feedBacks.Count;
             }
             throw new NotSupportedException(operation);
         }

@@ -74,6 +74,19 @@ namespace QD2013.Tests
         }
 
         [Fact]
+        public void FileServiceNumbersEachFeedBack()
+        {
+            using (new SoapServers())
+            {
+                Yun.WSUserYunSoap client = new Yun.WSUserYunSoapClient();
+                Yun.YunSoapHeader header = new Yun.YunSoapHeader { UserName = "u1", PassWord = "p" };
+                int first = client.FeedBack(new Yun.FeedBackRequest { YunSoapHeader = header, Content = "意见" }).FeedBackResult;
+                Assert.True(first > 0);
+                Assert.True(client.FeedBack(new Yun.FeedBackRequest { YunSoapHeader = header, Content = "再提" }).FeedBackResult > first);
+            }
+        }
+
+        [Fact]
         public void FilingServiceStoresAnAddedProjectAndReplacesIt()
         {
             using (SoapServers servers = new SoapServers())
