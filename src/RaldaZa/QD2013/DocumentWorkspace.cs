@@ -186,7 +186,7 @@ namespace RaldaZa.QD2013
         public override bool Focused
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return isFocused; }
         }
 
         public event EventHandler DocumentChanged;
@@ -227,19 +227,19 @@ namespace RaldaZa.QD2013
         public string FileName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return fileName; }
         }
 
         public bool DocumentHasChanged
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return documentHasChanged; }
         }
 
         public INotifies Notifies
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get { return notifies; }
         }
     }
 }

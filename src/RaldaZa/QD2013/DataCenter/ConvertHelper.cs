@@ -125,14 +125,15 @@ namespace RaldaZa.QD2013.DataCenter
                             // content mentions Material, rows with type 0 are also excluded.
                             string sql = string.Format("Select * from {1} where LastModifyTime<'{0}' and LastModifyTime is not null" +
                                                        (strModel.Contains("Material") ? " and type<>0" : ""), _LastModifyTime.ToString("yyyy-MM-dd"), strModel);
-                            SQLiteDataReader dr = DbFactory.CurrentDb().ExecuteReader(sql);
-
-                            while (dr.Read())
+                            using (SQLiteDataReader dr = DbFactory.CurrentDb().ExecuteReader(sql))
                             {
-                                object value = MathHelper.DecodeHLBllModel(dr, strModel);
-                                new UnavailableInfoLog().Save(value);
+                                while (dr.Read())
+                                {
+                                    object value = MathHelper.DecodeHLBllModel(dr, strModel);
+                                    new UnavailableInfoLog().Save(value);
+                                }
+                                dr.Close();
                             }
-                            dr.Close();
                             return tds;
                         }
                     }
@@ -190,21 +191,22 @@ namespace RaldaZa.QD2013.DataCenter
             // The shared dictionary is emptied and rebuilt from the Material table. For duplicate
             // ids the first row read wins.
             QdDataCenter.Dic.Clear();
-            SQLiteDataReader dr = DbFactory.CurrentDb().ExecuteReader("Select * from Material");
-
-            while (dr.Read())
+            using (SQLiteDataReader dr = DbFactory.CurrentDb().ExecuteReader("Select * from Material"))
             {
-
-                var m = MathHelper.CreatePropertyClass<BaseMaterialBll>(dr);
-
-                dbArte1.message += m.Id + ".";
-                dbArte2.message += m.Id + ".";
-                if (!QdDataCenter.Dic.ContainsKey(m.Id.DecodeInt32()))
+                while (dr.Read())
                 {
-                    QdDataCenter.Dic.Add(m.Id.DecodeInt32(), m);
+
+                    var m = MathHelper.CreatePropertyClass<BaseMaterialBll>(dr);
+
+                    dbArte1.message += m.Id + ".";
+                    dbArte2.message += m.Id + ".";
+                    if (!QdDataCenter.Dic.ContainsKey(m.Id.DecodeInt32()))
+                    {
+                        QdDataCenter.Dic.Add(m.Id.DecodeInt32(), m);
+                    }
                 }
+                dr.Close();
             }
-            dr.Close();
             #endregion
             bool rs = true;
 
@@ -229,7 +231,7 @@ namespace RaldaZa.QD2013.DataCenter
             }
             finally
             {
-                DbConnecting.CommitTransaction();
+                if (rs) DbConnecting.CommitTransaction();
                 new DbArteLog().Save(dbArte1);
             }
 

@@ -80,10 +80,9 @@ namespace RaldaZa.QD2013.QDCommon
                     }
 
 
-                    // Runs even when the read above failed, so mAreaInfos is still null and this
-                    // throws after the message box; the helper then stays unset and the next get
-                    // tries again.
-                    areaInfoHelper = new AreaInfoHelper(mAreaInfos.data);
+                    // When the read above failed, the helper stays unset, this get answers null and
+                    // the next get tries again.
+                    if (mAreaInfos != null) areaInfoHelper = new AreaInfoHelper(mAreaInfos.data);
                 }
                 return areaInfoHelper;
             }

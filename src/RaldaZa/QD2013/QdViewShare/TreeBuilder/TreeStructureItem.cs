@@ -13,6 +13,6 @@ namespace RaldaZa.QD2013.QdViewShare.TreeBuilder
         private ICollection<MemberInfo> publicMembers;
         private ICollection<MemberInfo> internalMembers;
 
-        public ICollection<MemberInfo> InternalProperties { get { return publicMembers; } }
+        public ICollection<MemberInfo> InternalProperties { get { return internalMembers; } }
     }
 }
