@@ -10,7 +10,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
         /// <summary>
         /// Shared instance of this command.
         /// </summary>
-        internal static 块换算 Instance20;
+        internal static 块换算 instance;
 
         #endregion
     }

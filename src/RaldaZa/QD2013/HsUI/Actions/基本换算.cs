@@ -11,7 +11,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
         /// <summary>
         /// Shared instance of this command.
         /// </summary>
-        internal static 基本换算 Instance21;
+        internal static 基本换算 instance;
 
         #endregion
 

@@ -13,7 +13,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     {
         #region Static QdFile 
 
-        internal static 工日换算 Instance22;
+        internal static 工日换算 instance;
 
         #endregion
     }

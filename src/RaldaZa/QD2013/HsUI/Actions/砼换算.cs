@@ -11,7 +11,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
         /// <summary>
         /// Shared instance of this command.
         /// </summary>
-        internal static 砼换算 Instance23;
+        internal static 砼换算 instance;
 
         #endregion
     }

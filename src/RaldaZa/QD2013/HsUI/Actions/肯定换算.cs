@@ -11,7 +11,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
         /// <summary>
         /// Shared instance of this command.
         /// </summary>
-        internal static 肯定换算 Instance24;
+        internal static 肯定换算 instance;
 
         #endregion
     }

@@ -10,7 +10,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
         /// <summary>
         /// Shared instance of this command.
         /// </summary>
-        internal static 超高换算 Instance25;
+        internal static 超高换算 instance;
 
         #endregion
     }
