@@ -9,7 +9,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     [Cmd("叠加换算")]
     public class 叠加换算 : HsBaseAction
     {
-        #region StaticQdFile 
+        #region Static
 
         private static 叠加换算 instance;
 

@@ -6,7 +6,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     [Cmd("基本换算")]
     public class 基本换算 : HsBaseAction
     {
-        #region StaticQdFile 
+        #region Static
 
         /// <summary>
         /// Shared instance of this command.

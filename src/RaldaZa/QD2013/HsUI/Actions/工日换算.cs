@@ -11,7 +11,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     [Cmd("工日换算")]
     public class 工日换算 : HsBaseAction
     {
-        #region Static QdFile 
+        #region Static
 
         internal static 工日换算 instance;
 

@@ -7,7 +7,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     [Cmd("插入换算")]
     public class 插入换算 : HsBaseAction
     {
-        #region StaticQdFile 
+        #region Static
 
         /// <summary>
         /// Shared instance of this command.

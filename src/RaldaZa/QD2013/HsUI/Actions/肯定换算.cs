@@ -6,7 +6,7 @@ namespace RaldaZa.QD2013.HsUI.Actions
     [Cmd("肯定换算")]
     public class 肯定换算 : HsBaseAction
     {
-        #region StaticQdFile 
+        #region Static
 
         /// <summary>
         /// Shared instance of this command.
