@@ -6,7 +6,7 @@ using RaldaZa.QD2013.Model;
 namespace RaldaZa.QD2013.QdViewShare.CombineForm.Actions
 {
     /// <summary>
-    /// The class name differs from the file name; use the class name when looking it up.
+    /// A batch operation that sets the quantity of added sub-items to the bill item's quantity.
     /// </summary>
     public class 增加的子项工程量同清单工程量 : XmOperation
     {
