@@ -103,9 +103,7 @@ namespace RaldaZa.QD2013.QDCommon
             // document without one picks the wrong node or throws.
             var xNodes = doc.ChildNodes[1].ChildNodes;
 
-            var lsInterface = ConvertToList(xNodes, rootOffet);
-
-            return lsInterface;
+            return ConvertToList(xNodes, rootOffet);
         }
 
         /// <summary>
