@@ -50,18 +50,18 @@ namespace RaldaZa.QD2013.QDCommon
     /// back with the same section.
     /// </summary>
     void WriteBool(string pSection, string pIdent, bool pValue);
-    void WriteBool(string pIdent, bool pDefault);
+    void WriteBool(string pIdent, bool pValue);
 
     void WriteInt(string pSection, string pIdent, int pValue);
     void WriteInt(string pIdent, int pValue);
     void WriteDouble(string pSection, string pIdent, double pValue);
-    void WriteDouble(string pIdent, double pDefault);
+    void WriteDouble(string pIdent, double pValue);
 
     void WriteFloat(string pSection, string pIdent, float pValue);
-    void WriteFloat(string pIdent, float pDefault);
+    void WriteFloat(string pIdent, float pValue);
 
     void WriteDateTime(string pSection, string pIdent, DateTime pValue);
-    void WriteDateTime(string pIdent, DateTime pDefault);
+    void WriteDateTime(string pIdent, DateTime pValue);
 
     void WriteString(string pSection, string pIdent, string pValue);
     void WriteString(string pIdent, string pValue);
