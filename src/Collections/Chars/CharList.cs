@@ -1,5 +1,3 @@
-using arFE4oU7Mb5cYVeFgZE;
-
 namespace Collections.Chars
 {
     internal class CharList : ItemCollectionBase<char>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Collections.KeyValue;
-using arFE4oU7Mb5cYVeFgZE;
 
 namespace Collections.Enums
 {

@@ -1,6 +1,5 @@
 namespace Collections.GenericHolders
 {
-    using arFE4oU7Mb5cYVeFgZE;
 
     /// <summary>
     /// Only TFirst reaches the base class. The readonly flag can change only in constructors.

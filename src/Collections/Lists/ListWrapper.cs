@@ -1,5 +1,4 @@
 using System.Collections;
-using arFE4oU7Mb5cYVeFgZE;
 
 namespace Collections.Lists
 {

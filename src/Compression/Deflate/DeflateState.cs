@@ -26,7 +26,7 @@ internal sealed class DeflateState
 		/// <summary>
 		/// Fixed tree, used when a block is emitted with static codes instead of dynamic ones.
 		/// </summary>
-		internal Fh9vS8dUPkAt7fR6RY3.NQEjB0dAn8cYl4CtCJm staticTree;
+		internal StaticTree staticTree;
 
 		private static readonly object sharedState;
 
@@ -36,7 +36,7 @@ internal sealed class DeflateState
 	/// <summary>
 	/// One compression routine. It is run with the caller's flush mode and returns a status.
 	/// </summary>
-	internal delegate dst8lxdHBvmtOyPrgUJ.kO7t7nqzVBvDWJkbmlC CompressFunction(Ionic.Zlib.FlushType flush);
+	internal delegate BlockState CompressFunction(Ionic.Zlib.FlushType flush);
 
 	private static readonly int memLevelMax;
 

@@ -11,7 +11,7 @@ internal struct PackedRecord
 {
 	public uint Id;
 
-	public A1AoVXG5oDvPLr3INEK.xBOCHvGTC27L6XAir74 Header;
+	public RecordHeader Header;
 
-	public eRSalDGKNLV0iKt4ToK.JNGKDQGrrxhKbKKi5Gx Payload;
+	public RecordPayload Payload;
 }

@@ -1,7 +1,6 @@
 namespace Model.Estimates
 {
     using System.Collections.Generic;
-    using v04tWKcBIxP9fos8MP4;
 
     /// <summary>
     /// Both item lists start null, so callers must check them before iterating.

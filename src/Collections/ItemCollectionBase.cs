@@ -1,4 +1,4 @@
-namespace arFE4oU7Mb5cYVeFgZE
+namespace Collections
 {
     internal abstract class ItemCollectionBase<T>
     {

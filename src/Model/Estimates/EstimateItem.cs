@@ -1,4 +1,4 @@
-namespace v04tWKcBIxP9fos8MP4
+namespace Model.Estimates
 {
     internal class EstimateItem
     {

@@ -1,6 +1,6 @@
 using RaldaZa.QD2013;
 
-namespace Pm3Im9fyypvGvo4vIkA;
+namespace Commands.ConvertFeatureText;
 
 /// <summary>
 /// Catalog command registered under the name in the Cmd attribute.

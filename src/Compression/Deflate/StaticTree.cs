@@ -1,0 +1,6 @@
+namespace Compression.Deflate
+{
+    internal class StaticTree
+    {
+    }
+}

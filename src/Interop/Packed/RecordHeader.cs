@@ -1,0 +1,6 @@
+namespace Interop.Packed
+{
+    internal struct RecordHeader
+    {
+    }
+}

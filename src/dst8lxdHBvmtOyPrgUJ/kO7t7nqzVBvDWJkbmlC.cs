@@ -1,6 +1,0 @@
-namespace dst8lxdHBvmtOyPrgUJ
-{
-    internal enum kO7t7nqzVBvDWJkbmlC
-    {
-    }
-}

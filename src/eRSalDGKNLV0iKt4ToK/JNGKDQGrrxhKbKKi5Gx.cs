@@ -1,6 +1,0 @@
-namespace eRSalDGKNLV0iKt4ToK
-{
-    internal struct JNGKDQGrrxhKbKKi5Gx
-    {
-    }
-}
