@@ -25,7 +25,7 @@ internal interface IDynamicAccessor
 	void SetFlags(ushort flags);
 
 	[SpecialName]
-	Dictionary<string, lQcwiwU6yQNRDcp6p7N.eGWyJaUwd1a0Fna90U9> GetMembers();
+	Dictionary<string, DynamicMember> GetMembers();
 
 	[SpecialName]
 	Dictionary<string, Type> GetMemberTypes();
@@ -44,7 +44,7 @@ internal interface IDynamicAccessor
 	/// </summary>
 	void Reset(string name);
 
-	void Write(FZPm46qHcur7sIxwTN9.b83jNcUzi02bnxBitqg writer, object value);
+	void Write(DataWriter writer, object value);
 
-	void Assign(FZPm46qHcur7sIxwTN9.b83jNcUzi02bnxBitqg writer, object value);
+	void Assign(DataWriter writer, object value);
 }

@@ -1,6 +1,0 @@
-namespace FZPm46qHcur7sIxwTN9
-{
-    internal class b83jNcUzi02bnxBitqg
-    {
-    }
-}

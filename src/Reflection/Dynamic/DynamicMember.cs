@@ -1,0 +1,6 @@
+namespace Reflection.Dynamic
+{
+    internal class DynamicMember
+    {
+    }
+}
