@@ -1,6 +1,6 @@
 using RaldaZa.QD2013;
 
-namespace Commands.Catalog.Properties2
+namespace Commands.Catalog.Properties
 {
     /// <summary>
     /// Bound to the set-property key.

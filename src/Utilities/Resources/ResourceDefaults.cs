@@ -1,4 +1,4 @@
-namespace Utilities.Resources2
+namespace Utilities.Resources
 {
     internal static class ResourceDefaults
     {

@@ -1,4 +1,4 @@
-namespace Models.Settings2
+namespace Models.Settings
 {
     internal class UserSettings
     {
