@@ -1,6 +1,6 @@
 namespace Codec.Blocks
 {
-    internal class Codec2
+    internal class BlockCodec
     {
         /// <summary>
         /// Copying this struct copies the Data reference, so copies share one byte array.

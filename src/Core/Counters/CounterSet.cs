@@ -3,7 +3,7 @@ namespace Core.Counters;
 /// <summary>
 /// Four independent counts held with their owner.
 /// </summary>
-internal class Counters2
+internal class CounterSet
 {
 	private int firstCount;
 
