@@ -67,7 +67,7 @@ namespace RaldaZa.Framework.UIBase.Base
                 }
                 if (this.weakReference.Target is T)
                 {
-                    return (T)((object)this.weakReference.Target);
+                    return (T)this.weakReference.Target;
                 }
                 // Reached if the target was collected or holds another type.
                 return default(T);
