@@ -24,7 +24,7 @@ namespace QD2013.Tests
 
         private static Guid IdOf(Element element)
         {
-            return (Guid)typeof(Element).GetField("tEhXIgJzkV", Any).GetValue(element);
+            return (Guid)typeof(Element).GetField("_id", Any).GetValue(element);
         }
 
         private static T New<T>()

@@ -20,7 +20,7 @@ namespace RaldaZa.QD2013.Model
         internal static object CreateInstanceForDeserialize(Guid kindsID)
         {
             GcCatalogList m = new GcCatalogList();
-            m.tEhXIgJzkV = kindsID;
+            m._id = kindsID;
             return m;
         }
         #endregion

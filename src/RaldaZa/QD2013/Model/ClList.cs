@@ -10,12 +10,12 @@ namespace RaldaZa.QD2013.Model
     public class ClList : ElementList<ClItem>
     {
         /// <summary>
-        /// Builds an empty list whose tEhXIgJzkV is set to the given id.
+        /// Builds an empty list whose _id is set to the given id.
         /// </summary>
         internal static ClList CreateInstanceForDeserialize(Guid id)
         {
             ClList p = new ClList();
-            p.tEhXIgJzkV = id;
+            p._id = id;
             return p;
         }
 

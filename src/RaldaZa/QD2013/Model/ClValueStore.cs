@@ -24,13 +24,13 @@ namespace RaldaZa.QD2013.Model
         #endregion
         #region XXXXX类-静态成员-静态方法
         /// <summary>
-        /// Returns a new ClValueStore whose tEhXIgJzkV is the given id; every other field, mName
+        /// Returns a new ClValueStore whose _id is the given id; every other field, mName
         /// included, keeps its default.
         /// </summary>
         internal static ClValueStore CreateInstanceForDeserialize(Guid id)
         {
             ClValueStore p = new ClValueStore();
-            p.tEhXIgJzkV = id;
+            p._id = id;
             return p;
         }
 

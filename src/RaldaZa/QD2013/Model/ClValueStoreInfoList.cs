@@ -9,12 +9,12 @@ namespace RaldaZa.QD2013.Model
     public class ClValueStoreInfoList : ElementList<ClValueStore>
     {
         /// <summary>
-        /// Returns an empty list with tEhXIgJzkV set to id, nothing else.
+        /// Returns an empty list with _id set to id, nothing else.
         /// </summary>
         internal static ClValueStoreInfoList CreateInstanceForDeserialize(Guid id)
         {
             ClValueStoreInfoList p = new ClValueStoreInfoList();
-            p.tEhXIgJzkV = id;
+            p._id = id;
             return p;
         }
 

@@ -31,7 +31,7 @@ namespace RaldaZa.QD2013.Model
             // below.
             DeHs childHs = (DeHs)child;
             // Throws unless the Guid node text is a well-formed GUID.
-            deHs.tEhXIgJzkV = new Guid(guid);
+            deHs._id = new Guid(guid);
             if (childHs != null)
             {
                 // Links the given child under the new node.

@@ -9,7 +9,7 @@ namespace RaldaZa.QD2013.Model
     [Serializable]
     public class Element : IElement, INotifyPropertyChanged
     {
-        internal Guid tEhXIgJzkV = Guid.NewGuid();
+        internal Guid _id = Guid.NewGuid();
 
         [NonSerialized]
         private Element _currentParent;
@@ -22,8 +22,8 @@ namespace RaldaZa.QD2013.Model
 
         public Guid ID
         {
-            get { return tEhXIgJzkV; }
-            set { tEhXIgJzkV = value; }
+            get { return _id; }
+            set { _id = value; }
         }
 
         /// <summary>
