@@ -48,7 +48,6 @@ namespace RaldaZa.QD2013.DataCenter
             // This always returns a 14-digit yyyyMMddHHmmss timestamp, which is used as a
             // file-name suffix so that repeated conversions do not collide.
             var tds = HlDataCovert(srcKgz);
-            //step 2:make new
             var dest = (!s ? FileHelper.MapPath("~\\ration\\standard\\" + Path.GetFileNameWithoutExtension(srcKgz) + ConfigStr.DefRationExt) : srcKgz);
 
             // A .zad source is always regenerated. Other sources are converted only once, because
