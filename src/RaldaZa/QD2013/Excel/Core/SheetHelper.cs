@@ -125,9 +125,9 @@ namespace RaldaZa.QD2013.Excel.Core
         {
             // WorkbookFactory detects the file format. The stream is closed right after creation,
             // so the workbook must be fully read into memory by then.
-            using (var river = new FileStream(path, FileMode.Open, FileAccess.Read))
+            using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                IWorkbook workbook = WorkbookFactory.Create(river);
+                IWorkbook workbook = WorkbookFactory.Create(stream);
                 // Only the first sheet is used, and any others are ignored.
                 Sheet = workbook.GetSheetAt(0);
             }
