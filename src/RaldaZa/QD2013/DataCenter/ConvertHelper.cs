@@ -38,7 +38,6 @@ namespace RaldaZa.QD2013.DataCenter
         /// </summary>
         public static RationBll GenerateRationBll(string srcKgz)
         {
-            //setp 0: if path not found, return.
             if (!FileHelper.FileExists(srcKgz)) return null;
 
             // A .zad source is rewritten next to itself under its catalog name. Any other source
