@@ -10,8 +10,6 @@ using RaldaZa.QD2013.Data.Entity.MModel;
 using RaldaZa.QD2013.Data.Core.Listing;
 using RaldaZa.QD2013.Data.Core.Standard;
 using RaldaZa.QD2013.Data.Core.Material;
-using JArray = System.Collections.ArrayList;
-using Jsz = System.Collections.Hashtable;
 using RaldaZa.QD2013.Data.Entity;
 using System.Data.SQLite;
 using System.Globalization;
@@ -69,7 +67,7 @@ namespace RaldaZa.QD2013.DataCenter
                 // The class descriptor is stored in the library's "Class" property so that the
                 // saved file records it as a RationBll. For sources other than .zad, the name
                 // stays null.
-                Jsz jsz =
+                Hashtable jsz =
                     JsonTaker.Get(
                         "RaldaZa.QD2013.Data.Entity.MBLL.BllHelpers+BllClassNameHelp,RaldaZa.QD2013.Data.Entity");
                 //fill
