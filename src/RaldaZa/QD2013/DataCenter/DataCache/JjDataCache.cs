@@ -39,18 +39,18 @@ namespace RaldaZa.QD2013.DataCenter.DataCache
         public IMaterialData GetMaterialData(IBaseReadClInfo clInfo)
         {
 
-            IMaterialData id;
-            if (this.cLiezhenDic.TryGetValue(clInfo.Id, out id))
+            IMaterialData result;
+            if (this.cLiezhenDic.TryGetValue(clInfo.Id, out result))
             {
-                return id;
+                return result;
             }
-            if (this.sanCaiDic.TryGetValue(clInfo.Id, out id))
+            if (this.sanCaiDic.TryGetValue(clInfo.Id, out result))
             {
-                return id;
+                return result;
             }
-            if (this.shuJuZiDianDic.TryGetValue(clInfo.Id, out id))
+            if (this.shuJuZiDianDic.TryGetValue(clInfo.Id, out result))
             {
-                return id;
+                return result;
             }
             return null;
         }
