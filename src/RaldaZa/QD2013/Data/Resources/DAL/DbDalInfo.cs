@@ -18,7 +18,7 @@ namespace RaldaZa.QD2013.Data.Resources.DAL
         /// <summary>
         /// Shared instance of the SQLite-backed base info data access.
         /// </summary>
-        internal static DbDalInfo Instance18;
+        internal static DbDalInfo Instance;
 
         /// <summary>
         /// 当前基础信息库 (the setting LibraryDb until the program opens another library)
