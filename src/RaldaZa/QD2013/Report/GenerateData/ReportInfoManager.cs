@@ -23,7 +23,7 @@ namespace RaldaZa.QD2013.Report.GenerateData
         /// Created during static initialisation, so the table is loaded before any caller creates
         /// its own instance.
         /// </summary>
-        private static ReportInfoManager manager2 = new ReportInfoManager();
+        private static ReportInfoManager instance = new ReportInfoManager();
 
         #region Constructors
 
