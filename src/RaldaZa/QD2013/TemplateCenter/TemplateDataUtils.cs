@@ -79,12 +79,12 @@ namespace RaldaZa.QD2013.TemplateCenter
                              select item;
                 foreach (TemplateInfoItem info in source)
                 {
-                    ComboxData data2 = new ComboxData
+                    ComboxData data = new ComboxData
                     {
                         DataText = info.TemplateName,
                         DataValue = info.TemplateID
                     };
-                    templateTypes.Add(data2);
+                    templateTypes.Add(data);
                 }
             }
             return templateTypes;
