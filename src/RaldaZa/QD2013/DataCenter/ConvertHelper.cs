@@ -40,7 +40,7 @@ namespace RaldaZa.QD2013.DataCenter
 
             // A .zad source is rewritten next to itself under its catalog name. Any other source
             // goes into the standard ration folder.
-            var s = srcKgz.EndsWith(".zad");
+            var s = srcKgz.EndsWith(ConfigStr.DefRationExt);
 
             // This always returns a 14-digit yyyyMMddHHmmss timestamp, which is used as a
             // file-name suffix so that repeated conversions do not collide.
